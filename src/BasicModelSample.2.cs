@@ -1,0 +1,3260 @@
+using System;
+using Sce.PlayStation.Core;
+using Sce.PlayStation.Core.Graphics;
+using Sce.PlayStation.Core.Input;
+using System.Diagnostics;
+using Sce.PlayStation.HighLevel.Model;
+using Tutorial;
+using Tutorial.Utility;
+using SampleLib;
+
+namespace Sample
+{
+	internal partial class BasicModelSample
+	{
+		/// <summary>
+		/// Renders one frame: it picks the camera and lights from the current screen, draws the 3D
+		/// scene in a fixed order, then batches the 2D overlay into piSprite and presents. It reads
+		/// shared static state and changes only laser_count, vertexs, the vertex buffer, floor_pos,
+		/// syojun_pos, syojun_LR_pos, hibana_b_time, the model's current motion, and the frame
+		/// timing fields.
+		/// </summary>
+		private static void Draw()
+		{
+			// The frame time is taken from the stopwatch tick count rather than a fixed step, so
+			// animation speed follows real elapsed time.
+			int _tick = (int)BasicModelSample.stopwatch.ElapsedTicks;
+			// frameCount is post-incremented, so the test is true only on the very first call.
+			// prevTicks is then seeded with the current tick, which makes the first frame's
+			// elapsed time exactly zero.
+			bool flag = BasicModelSample.frameCount++ == 0;
+			if (flag)
+			{
+				BasicModelSample.prevTicks = _tick;
+			}
+			// Elapsed seconds since the last frame. For example, 166,666 ticks at a Frequency of
+			// 10,000,000 gives about 0.0167 s. _time is only fed to model.Animate.
+			float _time = (float)(_tick - BasicModelSample.prevTicks) / (float)Stopwatch.Frequency;
+			BasicModelSample.prevTicks = _tick;
+			// A 45 degree vertical field of view, with the near plane at 1 and the far plane at
+			// 1,000,000. The very far plane keeps the distant floor and sky inside the frustum.
+			Matrix4 projectionMatrix = Matrix4.Perspective(FMath.Radians(45f), BasicModelSample.graphics.Screen.AspectRatio, 1f, 1000000f);
+			Matrix4 viewMatrix = default(Matrix4);
+			// On the title screen the camera looks at a point 0.3 up and is tilted by a fixed
+			// -45/-45/45 degree rotation, so the dragon is shown at a slanted angle.
+			bool title_screen = BasicModelSample.title_screen;
+			if (title_screen)
+			{
+				viewMatrix = (Matrix4.LookAt(new Vector3(-1.5f, 0.3f, -2f), new Vector3(0f, 0.3f, 1.5f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationXyz(FMath.Radians(-45f), FMath.Radians(-45f), FMath.Radians(45f)));
+			}
+			// The game-over screen reuses the in-play camera, so the scene stays framed the same
+			// way behind the overlay.
+			bool main_screen = BasicModelSample.main_screen || BasicModelSample.gameover_screen;
+			if (main_screen)
+			{
+				bool startcamera = BasicModelSample.startcamera;
+				if (startcamera)
+				{
+					// Opening camera sweep driven by startcameratime. At 0 the eye sits at y = -9
+					// and rises 1 unit per 20 units of time. The X and Z tilts unwind by 1 degree
+					// per 4 units, and the Y rotation turns 1 degree per unit.
+					viewMatrix = (Matrix4.LookAt(new Vector3(0f, -9f + BasicModelSample.startcameratime / 20f, -10f), new Vector3(0f, 0f, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationXyz(FMath.Radians(45f - BasicModelSample.startcameratime / 4f), FMath.Radians((float)BasicModelSample.startcameratime), FMath.Radians(-45f + BasicModelSample.startcameratime / 4f)));
+				}
+				else
+				{
+					// The default chase view is used only while both shoulder timers are exactly
+					// zero. It looks from (0, 0, wyv_cam_dist) at the origin, is pitched by
+					// cameraArc, and is rolled by half the model's Z rotation.
+					bool flag2 = BasicModelSample.RB_time == 0f && BasicModelSample.LB_time == 0f;
+					if (flag2)
+					{
+						viewMatrix = (Matrix4.LookAt(new Vector3(0f, 0f, BasicModelSample.wyv_cam_dist), new Vector3(0f, 0f, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationX(FMath.Radians(-BasicModelSample.cameraArc)) * Matrix4.RotationZ(-BasicModelSample.model_rotate_z / 2f));
+					}
+					// These four checks are separate ifs, not else-ifs, so a later one overwrites
+					// an earlier one. If RB_time and LB_time are both positive, the LB view wins.
+					bool flag3 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+					if (flag3)
+					{
+						// RB side view, blended by RB_time. At 0 the eye is at (0, 0,
+						// wyv_cam_dist). At 1 the eye is at model_pos + (-(wyv_cam_dist - 4), 1,
+						// 0) and looks at model_pos + (wyv_cam_dist - 4, 1, 0), which faces +X.
+						// The roll uses half of cameraArc_LR.
+						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * BasicModelSample.RB_time + new Vector3(-BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.RB_time, BasicModelSample.wyv_cam_dist - BasicModelSample.RB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * BasicModelSample.RB_time + new Vector3(BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.RB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationZ(FMath.Radians(-BasicModelSample.cameraArc_LR * 0.5f)));
+					}
+					bool flag4 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+					if (flag4)
+					{
+						// RB return path. Here the blend runs the other way: at RB_time = 1 the
+						// eye lands on the default (0, 0, wyv_cam_dist), and at 0 it sits beside
+						// the model at +(wyv_cam_dist - 4, 1, 0).
+						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * (1f - BasicModelSample.RB_time) + new Vector3(BasicModelSample.wyv_cam_dist - 4f - BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.RB_time, BasicModelSample.RB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * (1f - BasicModelSample.RB_time) + new Vector3(-(BasicModelSample.wyv_cam_dist - 4f) + BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.RB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationX(FMath.Radians(-BasicModelSample.cameraArc)));
+					}
+					bool flag5 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+					if (flag5)
+					{
+						// LB side view. It mirrors the RB view in X, so at LB_time = 1 the camera
+						// faces -X, and the roll sign is flipped.
+						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * BasicModelSample.LB_time + new Vector3(BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.LB_time, BasicModelSample.wyv_cam_dist - BasicModelSample.LB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * BasicModelSample.LB_time + new Vector3(-BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.LB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationZ(FMath.Radians(BasicModelSample.cameraArc_LR * 0.5f)));
+					}
+					bool flag6 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+					if (flag6)
+					{
+						// LB return path. It mirrors the RB return: it ends on the default eye at
+						// LB_time = 1 and sits beside the model on the -X side at 0.
+						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * (1f - BasicModelSample.LB_time) + new Vector3(-(BasicModelSample.wyv_cam_dist - 4f) + BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.LB_time, BasicModelSample.LB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * (1f - BasicModelSample.LB_time) + new Vector3(BasicModelSample.wyv_cam_dist - 4f - BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.LB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationX(FMath.Radians(-BasicModelSample.cameraArc)));
+					}
+				}
+			}
+			// These start as zero vectors. On any screen that is neither title nor main (game-over
+			// included), both lights stay black and only the ambient term lights the scene.
+			Vector3 lightDirection0 = default(Vector3);
+			Vector3 lightDirection = default(Vector3);
+			Vector3 lightDiffuse0 = default(Vector3);
+			Vector3 lightDiffuse = default(Vector3);
+			bool title_screen2 = BasicModelSample.title_screen;
+			if (title_screen2)
+			{
+				lightDirection0 = new Vector3(1f, -1f, 0.75f).Normalize();
+				lightDirection = new Vector3(-1f, -1f, 0.75f).Normalize();
+				lightDiffuse0 = new Vector3(0.7f, 0.7f, 0.7f);
+				lightDiffuse = new Vector3(0.4f, 0.4f, 0.4f);
+			}
+			bool main_screen2 = BasicModelSample.main_screen;
+			if (main_screen2)
+			{
+				// The light directions turn with the side views so the dragon stays lit from the
+				// camera's side. The diffuse strengths do not depend on the view.
+				bool flag7 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+				if (flag7)
+				{
+					lightDirection0 = new Vector3(0.75f, -1f, 1f).Normalize();
+					lightDirection = new Vector3(0.75f, -1f, -1f).Normalize();
+				}
+				else
+				{
+					bool flag8 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+					if (flag8)
+					{
+						lightDirection0 = new Vector3(-0.75f, -1f, 1f).Normalize();
+						lightDirection = new Vector3(-0.75f, -1f, -1f).Normalize();
+					}
+					else
+					{
+						lightDirection0 = new Vector3(1f, -1f, -0.75f).Normalize();
+						lightDirection = new Vector3(-1f, -1f, -0.75f).Normalize();
+					}
+				}
+				lightDiffuse0 = new Vector3(0.9f, 0.9f, 0.9f);
+				lightDiffuse = new Vector3(0.6f, 0.6f, 0.6f);
+			}
+			// Red damage flash. While dmg_time is strictly between 0 and CameraZoomSpeed, both the
+			// ambient and the fog turn dark red. At exactly 0, or once dmg_time reaches that
+			// bound, the normal grey values return.
+			bool flag9 = BasicModelSample.dmg_time > 0f && BasicModelSample.dmg_time < BasicModelSample.CameraZoomSpeed;
+			Vector3 lightAmbient;
+			Vector3 fogColor;
+			if (flag9)
+			{
+				lightAmbient = new Vector3(0.6f, 0f, 0f);
+				fogColor = new Vector3(0.6f, 0f, 0f);
+			}
+			else
+			{
+				lightAmbient = new Vector3(0.5f, 0.5f, 0.5f);
+				fogColor = new Vector3(0.9f, 0.9f, 0.9f);
+			}
+			BasicParameters parameters = BasicModelSample.program.Parameters;
+			parameters.Enable(BasicEnableMode.Light0, true);
+			parameters.SetProjectionMatrix(ref projectionMatrix);
+			parameters.SetViewMatrix(ref viewMatrix);
+			parameters.SetLightCount(2);
+			parameters.SetLightDirection(0, ref lightDirection0);
+			parameters.SetLightDiffuse(0, ref lightDiffuse0);
+			// The specular colour reuses each light's diffuse colour, so specular highlights scale
+			// with the same 0.7/0.4 or 0.9/0.6 strengths.
+			parameters.SetLightSpecular(0, ref lightDiffuse0);
+			parameters.SetLightDirection(1, ref lightDirection);
+			parameters.SetLightDiffuse(1, ref lightDiffuse);
+			parameters.SetLightSpecular(1, ref lightDiffuse);
+			parameters.SetLightAmbient(ref lightAmbient);
+			parameters.SetFogColor(ref fogColor);
+			// Fog begins at distance 250 and is complete at 700. The floor tiles placed 200 to 600
+			// ahead fade into fogColor through this band.
+			parameters.SetFogRange(250f, 700f);
+			BasicModelSample.graphics.SetViewport(0, 0, BasicModelSample.graphics.Screen.Width, BasicModelSample.graphics.Screen.Height);
+			// The clear colour is fully transparent black. It only matters wherever the sky model
+			// leaves gaps.
+			BasicModelSample.graphics.SetClearColor(0f, 0f, 0f, 0f);
+			BasicModelSample.graphics.Clear();
+			BasicModelSample.graphics.Enable(EnableMode.Blend);
+			// Standard alpha blending stays on for the whole frame, so textured effects and
+			// sprites composite over what is already drawn.
+			BasicModelSample.graphics.SetBlendFunc(BlendFuncMode.Add, BlendFuncFactor.SrcAlpha, BlendFuncFactor.OneMinusSrcAlpha);
+			BasicModelSample.graphics.Enable(EnableMode.CullFace);
+			// Counter-clockwise faces are culled as back faces. The laser pass below turns culling
+			// off temporarily and must restore this state.
+			BasicModelSample.graphics.SetCullFace(CullFaceMode.Back, CullFaceDirection.Ccw);
+			BasicModelSample.graphics.Enable(EnableMode.DepthTest);
+			BasicModelSample.graphics.SetDepthFunc(DepthFuncMode.LEqual, true);
+			// Fog is off for the sky, the lock-on lasers and the aim markers so they keep full
+			// colour at any distance. It is switched back on before the dragon and the world are
+			// drawn.
+			parameters.Enable(BasicEnableMode.Fog, false);
+			Matrix4 worldmatrix = Matrix4.Translation(new Vector3(0f, 0f, 0f));
+			// now_loading counts up to 100. Nothing in the 3D scene, except the dragon and walls
+			// gated elsewhere, is drawn until it reaches exactly 100.
+			bool flag10 = BasicModelSample.now_loading == 100;
+			if (flag10)
+			{
+				bool title_screen3 = BasicModelSample.title_screen;
+				if (title_screen3)
+				{
+					// This rotation is applied only on the title screen, where the sky is not
+					// drawn, so it has no visible effect there. Elsewhere the sky is drawn at the
+					// identity transform.
+					worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
+				}
+				bool flag11 = !BasicModelSample.title_screen;
+				if (flag11)
+				{
+					BasicModelSample.sky.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.sky.Update();
+					BasicModelSample.sky.Draw(BasicModelSample.graphics, BasicModelSample.program);
+				}
+				// Lasers and aim markers are drawn only during active play. They are hidden on
+				// game-over, once go_gameover reaches 0.5, and while any menu or manual page is
+				// open.
+				bool flag12 = BasicModelSample.main_screen && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
+				if (flag12)
+				{
+					// A lock-on volley is visible only while lockon_laser_time is in the open
+					// range (0, 0.5). Outside that window nothing is written to vertexs and the
+					// draw below covers zero vertices.
+					bool flag13 = BasicModelSample.lockon_laser_time > 0f && BasicModelSample.lockon_laser_time < 0.5f;
+					if (flag13)
+					{
+						// laser_count is rebuilt from zero every frame. It is both the slot index
+						// into vertexs and the number of lasers drawn.
+						BasicModelSample.laser_count = 0;
+						bool flag14 = BasicModelSample.boss_lockon_draw > 0;
+						if (flag14)
+						{
+							float mZ = 0f;
+							float mY = 0f;
+							float mX = 0f;
+							// One laser per boss lock-on point. For each count from 2 to 8, the
+							// switch below spreads the points over a grid whose cells are 2 units
+							// apart. A count of 1 or more than 8 leaves every point at (0, 0), the
+							// boss centre.
+							for (int k = 0; k < BasicModelSample.boss_lockon_draw; k++)
+							{
+								Vector2 boss_pos = new Vector2(0f, 0f);
+								bool flag15 = BasicModelSample.boss_lockon_draw == 2;
+								if (flag15)
+								{
+									bool flag16 = k == 0;
+									if (flag16)
+									{
+										boss_pos = new Vector2(-2f, 0f);
+									}
+									bool flag17 = k == 1;
+									if (flag17)
+									{
+										boss_pos = new Vector2(2f, 0f);
+									}
+								}
+								bool flag18 = BasicModelSample.boss_lockon_draw == 3;
+								if (flag18)
+								{
+									bool flag19 = k == 0;
+									if (flag19)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag20 = k == 1;
+									if (flag20)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag21 = k == 2;
+									if (flag21)
+									{
+										boss_pos = new Vector2(0f, 1f);
+									}
+								}
+								bool flag22 = BasicModelSample.boss_lockon_draw == 4;
+								if (flag22)
+								{
+									bool flag23 = k == 0;
+									if (flag23)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag24 = k == 1;
+									if (flag24)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag25 = k == 2;
+									if (flag25)
+									{
+										boss_pos = new Vector2(-2f, 2f);
+									}
+									bool flag26 = k == 3;
+									if (flag26)
+									{
+										boss_pos = new Vector2(2f, 2f);
+									}
+								}
+								bool flag27 = BasicModelSample.boss_lockon_draw == 5;
+								if (flag27)
+								{
+									bool flag28 = k == 0;
+									if (flag28)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag29 = k == 1;
+									if (flag29)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag30 = k == 2;
+									if (flag30)
+									{
+										boss_pos = new Vector2(-2f, 2f);
+									}
+									bool flag31 = k == 3;
+									if (flag31)
+									{
+										boss_pos = new Vector2(2f, 2f);
+									}
+									bool flag32 = k == 4;
+									if (flag32)
+									{
+										boss_pos = new Vector2(0f, 0f);
+									}
+								}
+								bool flag33 = BasicModelSample.boss_lockon_draw == 6;
+								if (flag33)
+								{
+									bool flag34 = k == 0;
+									if (flag34)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag35 = k == 1;
+									if (flag35)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag36 = k == 2;
+									if (flag36)
+									{
+										boss_pos = new Vector2(0f, -2f);
+									}
+									bool flag37 = k == 3;
+									if (flag37)
+									{
+										boss_pos = new Vector2(-2f, 2f);
+									}
+									bool flag38 = k == 4;
+									if (flag38)
+									{
+										boss_pos = new Vector2(2f, 2f);
+									}
+									bool flag39 = k == 5;
+									if (flag39)
+									{
+										boss_pos = new Vector2(0f, 2f);
+									}
+								}
+								bool flag40 = BasicModelSample.boss_lockon_draw == 7;
+								if (flag40)
+								{
+									bool flag41 = k == 0;
+									if (flag41)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag42 = k == 1;
+									if (flag42)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag43 = k == 2;
+									if (flag43)
+									{
+										boss_pos = new Vector2(0f, -2f);
+									}
+									bool flag44 = k == 3;
+									if (flag44)
+									{
+										boss_pos = new Vector2(-2f, 2f);
+									}
+									bool flag45 = k == 4;
+									if (flag45)
+									{
+										boss_pos = new Vector2(2f, 2f);
+									}
+									bool flag46 = k == 5;
+									if (flag46)
+									{
+										boss_pos = new Vector2(0f, 2f);
+									}
+									bool flag47 = k == 6;
+									if (flag47)
+									{
+										boss_pos = new Vector2(0f, 0f);
+									}
+								}
+								bool flag48 = BasicModelSample.boss_lockon_draw == 8;
+								if (flag48)
+								{
+									bool flag49 = k == 0;
+									if (flag49)
+									{
+										boss_pos = new Vector2(-2f, -2f);
+									}
+									bool flag50 = k == 1;
+									if (flag50)
+									{
+										boss_pos = new Vector2(2f, -2f);
+									}
+									bool flag51 = k == 2;
+									if (flag51)
+									{
+										boss_pos = new Vector2(0f, -2f);
+									}
+									bool flag52 = k == 3;
+									if (flag52)
+									{
+										boss_pos = new Vector2(-2f, 2f);
+									}
+									bool flag53 = k == 4;
+									if (flag53)
+									{
+										boss_pos = new Vector2(2f, 2f);
+									}
+									bool flag54 = k == 5;
+									if (flag54)
+									{
+										boss_pos = new Vector2(0f, 2f);
+									}
+									bool flag55 = k == 6;
+									if (flag55)
+									{
+										boss_pos = new Vector2(-2f, 0f);
+									}
+									bool flag56 = k == 7;
+									if (flag56)
+									{
+										boss_pos = new Vector2(2f, 0f);
+									}
+								}
+								// The grid offsets are doubled here, so a cell of 2 becomes 4
+								// world units, and each point is shifted by the per-volley
+								// lockon_laser_bosshosei values.
+								mY = BasicModelSample.lockon_laser_bosshosei + boss_pos.Y * 2f;
+								// In the side views the horizontal offset is stored in mX but is
+								// added to the boss's Z. In the chase view it is stored in mZ and
+								// added to X. The names are therefore swapped relative to the axis
+								// each one moves, so the spread stays across the screen in every
+								// view.
+								bool flag57 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+								if (flag57)
+								{
+									mZ = 0f;
+									mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
+								}
+								else
+								{
+									bool flag58 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+									if (flag58)
+									{
+										mZ = 0f;
+										mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
+									}
+									else
+									{
+										mZ = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
+										mX = 0f;
+									}
+								}
+								Vector3 boss_lockon_pos;
+								Vector3 lockon_pos0;
+								Vector3 lockon_pos;
+								Vector3 lockon_posms;
+								// Each laser grows in three phases split at about 1/6 and 1/3 of
+								// lockon_laser_time. In the first phase all three joints move
+								// together from the model toward the target at 2/3 of the distance
+								// per unit of time. For example, at t = 0.15 they are 10% of the
+								// way there.
+								bool flag59 = (double)BasicModelSample.lockon_laser_time < 0.16666f;
+								if (flag59)
+								{
+									boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+									lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+									lockon_pos = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+									lockon_pos0 = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+								}
+								else
+								{
+									// In the second phase, lockon_posms keeps the phase-one
+									// formula, while lockon_pos and lockon_pos0 are measured from
+									// lockon_posms toward the target point, using half of the
+									// offset.
+									bool flag60 = (double)BasicModelSample.lockon_laser_time < 0.33332f;
+									if (flag60)
+									{
+										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mZ, mY, mX) * 0.5f - lockon_posms;
+										lockon_pos = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+										lockon_pos0 = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+									}
+									else
+									{
+										// In the third phase, lockon_pos0 is aimed from lockon_pos
+										// toward the bare boss centre with a factor of 2, so the
+										// tip closes on the target faster than the middle joints.
+										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mZ, mY, mX) * 0.5f - lockon_posms;
+										lockon_pos = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+										boss_lockon_pos = BasicModelSample.boss_pos - lockon_pos;
+										lockon_pos0 = lockon_pos + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.33332f) * 2f;
+									}
+								}
+								// Lasers leave from a point 0.6 above the dragon's origin rather
+								// than from its feet.
+								Vector3 eyepos = BasicModelSample.model_pos + new Vector3(0f, 0.6f, 0f);
+								bool flag61 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+								// Each laser takes 42 vertices of 3 floats, so slot n starts at
+								// float n * 126. The layout is 18 vertices (6 triangles) of a
+								// strip 0.4 wide across Z, then 18 vertices of a strip across Y,
+								// then 6 cap vertices around lockon_pos0. Together they chain
+								// eyepos → lockon_posms → lockon_pos → lockon_pos0, with the two
+								// strips crossed.
+								if (flag61)
+								{
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
+									// laser_count advances only after all 126 floats are written,
+									// so the next laser starts in the next slot.
+									BasicModelSample.laser_count++;
+								}
+								bool flag62 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag62)
+								{
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.laser_count++;
+								}
+								// The chase-view variant runs only when neither side view is
+								// active. It widens the first strip and the cap across X instead
+								// of Z, because that is the axis facing the camera in this view.
+								bool flag63 = !(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return;
+								if (flag63)
+								{
+									bool flag64 = !(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return;
+									if (flag64)
+									{
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z;
+										BasicModelSample.laser_count++;
+									}
+								}
+							}
+						}
+						// Monster lasers share the same slots after the boss lasers and stop once
+						// 8 slots are in use. vertexs must hold at least laser_count × 126 floats
+						// for every laser written this frame.
+						for (int i = 0; i < BasicModelSample.mons_pos.Length; i++)
+						{
+							bool flag65 = BasicModelSample.mons_show[i] && BasicModelSample.mons_lockon[i] && BasicModelSample.laser_count < 8;
+							if (flag65)
+							{
+								float mX = 0f;
+								float mY = 0f;
+								float mZ = 0f;
+								// The per-laser offsets are looked up by scanning the 8 lock-on
+								// slots for the one that targets monster i. The last matching slot
+								// wins. If none matches, the offsets stay zero and the laser aims
+								// at the monster's centre.
+								for (int j = 0; j < 8; j++)
+								{
+									bool flag66 = BasicModelSample.lockon_laser_monsno[j] == i;
+									if (flag66)
+									{
+										mY = BasicModelSample.lockon_laser_hosei[j];
+										bool flag67 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+										if (flag67)
+										{
+											// Unlike the boss block, here the side views put
+											// lockon_laser_hosei2 into mZ. The result is used
+											// directly as (mX, mY, mZ), so the spread lands on
+											// world Z in the side views and on world X in the
+											// chase view.
+											mX = 0f;
+											mZ = BasicModelSample.lockon_laser_hosei2[j];
+										}
+										else
+										{
+											bool flag68 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+											if (flag68)
+											{
+												mX = 0f;
+												mZ = BasicModelSample.lockon_laser_hosei2[j];
+											}
+											else
+											{
+												mX = BasicModelSample.lockon_laser_hosei2[j];
+												mZ = 0f;
+											}
+										}
+									}
+								}
+								Vector3 mons_lockon_pos;
+								Vector3 lockon_pos0;
+								Vector3 lockon_pos;
+								Vector3 lockon_posms;
+								bool flag69 = (double)BasicModelSample.lockon_laser_time < 0.16666f;
+								if (flag69)
+								{
+									mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
+									lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+									lockon_pos = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+									lockon_pos0 = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+								}
+								else
+								{
+									bool flag70 = (double)BasicModelSample.lockon_laser_time < 0.33332f;
+									if (flag70)
+									{
+										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
+										lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+										// Phase two aims at the monster plus half its offset,
+										// matching the boss lasers.
+										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) * 0.5f - lockon_posms;
+										lockon_pos = lockon_posms + (mons_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+										lockon_pos0 = lockon_posms + (mons_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+									}
+									else
+									{
+										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
+										lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
+										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) * 0.5f - lockon_posms;
+										lockon_pos = lockon_posms + (mons_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
+										// Phase three aims the tip at the bare monster centre,
+										// ignoring the offset.
+										mons_lockon_pos = BasicModelSample.mons_pos[i] - lockon_pos;
+										lockon_pos0 = lockon_pos + (mons_lockon_pos * BasicModelSample.lockon_laser_time - 0.33332f) * 2f;
+									}
+								}
+								Vector3 eyepos = BasicModelSample.model_pos + new Vector3(0f, 0.6f, 0f);
+								bool flag71 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+								if (flag71)
+								{
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.laser_count++;
+								}
+								bool flag72 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag72)
+								{
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z + 0.2f;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
+									BasicModelSample.laser_count++;
+								}
+								bool flag73 = !(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return;
+								if (flag73)
+								{
+									bool flag74 = !(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return;
+									if (flag74)
+									{
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 2] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 3] = eyepos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 4] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 5] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 6] = eyepos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 7] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 8] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 9] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 10] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 11] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 12] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 13] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 14] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 15] = eyepos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 16] = eyepos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 17] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 18] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 19] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 20] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 21] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 22] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 23] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 24] = lockon_posms.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 25] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 26] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 27] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 28] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 29] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 30] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 31] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 32] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 33] = lockon_posms.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 34] = lockon_posms.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 35] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 36] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 37] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 38] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 39] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 40] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 41] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 42] = lockon_pos.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 43] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 44] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 45] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 46] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 47] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 48] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 49] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 50] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 51] = lockon_pos.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 52] = lockon_pos.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 53] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 54] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 55] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 56] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 57] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 58] = eyepos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 59] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 60] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 61] = eyepos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 62] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 63] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 64] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 65] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 66] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 67] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 68] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 69] = eyepos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 70] = eyepos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 71] = eyepos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 72] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 73] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 74] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 75] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 76] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 77] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 78] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 79] = lockon_posms.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 80] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 81] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 82] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 83] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 84] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 85] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 86] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 87] = lockon_posms.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 88] = lockon_posms.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 89] = lockon_posms.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 90] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 91] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 92] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 93] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 94] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 95] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 96] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 97] = lockon_pos.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 98] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 99] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 100] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 101] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 102] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 103] = lockon_pos0.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 104] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 105] = lockon_pos.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 106] = lockon_pos.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 107] = lockon_pos.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 108] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 109] = lockon_pos0.Y + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 110] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 111] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 112] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 113] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 114] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 115] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 116] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 117] = lockon_pos0.X;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 118] = lockon_pos0.Y - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 119] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 120] = lockon_pos0.X + 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 121] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 122] = lockon_pos0.Z;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 123] = lockon_pos0.X - 0.2f;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 124] = lockon_pos0.Y;
+										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z;
+										BasicModelSample.laser_count++;
+									}
+								}
+							}
+						}
+						// The buffer is uploaded only when at least one laser was built. With zero
+						// lasers, the DrawArrays below draws nothing from whatever the buffer held
+						// before.
+						bool flag75 = BasicModelSample.laser_count > 0;
+						if (flag75)
+						{
+							BasicModelSample.vertexBuffer.SetVertices(0, BasicModelSample.vertexs);
+						}
+						// Ambient is forced to full white so the laser texture appears at full
+						// brightness regardless of the damage tint. The saved value is restored
+						// right after the draw, because every later model uses these parameters.
+						Vector3 lightAmbient_tmp = lightAmbient;
+						lightAmbient = new Vector3(1f, 1f, 1f);
+						parameters.SetLightAmbient(ref lightAmbient);
+						// Culling is off because the laser strips are single-sided quads and must
+						// stay visible from both sides. It is reset to back-face CCW before
+						// anything else is drawn.
+						BasicModelSample.graphics.SetCullFace(CullFaceMode.None, CullFaceDirection.Cw);
+						BasicModelSample.graphics.SetTexture(0, BasicModelSample.Lockon_laserTex);
+						BasicModelSample.graphics.SetVertexBuffer(0, BasicModelSample.vertexBuffer);
+						// 42 vertices per laser; for example, 5 lasers draw 210 vertices as 70
+						// triangles.
+						BasicModelSample.graphics.DrawArrays(DrawMode.Triangles, 0, 42 * BasicModelSample.laser_count);
+						BasicModelSample.graphics.SetCullFace(CullFaceMode.Back, CullFaceDirection.Ccw);
+						lightAmbient = lightAmbient_tmp;
+						parameters.SetLightAmbient(ref lightAmbient);
+					}
+					// The aim marker is drawn three times at 1.5, 2 and 2.5 units along the
+					// direction from the dragon to the aim point, giving a short dotted sight
+					// line.
+					bool flag76 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+					if (flag76)
+					{
+						// In the RB side view the aim point is placed wyv_cam_dist to the +X side,
+						// and the markers are turned 90 degrees to face the camera. syojun_LR_pos
+						// keeps its other components from earlier frames.
+						BasicModelSample.syojun_LR_pos.X = BasicModelSample.model_pos.X + BasicModelSample.wyv_cam_dist;
+						Vector3 meirei = BasicModelSample.syojun_LR_pos - BasicModelSample.model_pos;
+						meirei.Normalize();
+						worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 1.5f) * Matrix4.RotationY(FMath.Radians(90f));
+						BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.syojun.Update();
+						BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2f) * Matrix4.RotationY(FMath.Radians(90f));
+						BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.syojun.Update();
+						BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2.5f) * Matrix4.RotationY(FMath.Radians(90f));
+						BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.syojun.Update();
+						BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+					else
+					{
+						bool flag77 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+						if (flag77)
+						{
+							// In the LB view the aim point is on the -X side and the markers are
+							// turned 270 degrees.
+							BasicModelSample.syojun_LR_pos.X = BasicModelSample.model_pos.X - BasicModelSample.wyv_cam_dist;
+							Vector3 meirei = BasicModelSample.syojun_LR_pos - BasicModelSample.model_pos;
+							meirei.Normalize();
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 1.5f) * Matrix4.RotationY(FMath.Radians(270f));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2f) * Matrix4.RotationY(FMath.Radians(270f));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2.5f) * Matrix4.RotationY(FMath.Radians(270f));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+						else
+						{
+							// In the chase view the aim point is 15 units ahead on -Z. Its X and Y
+							// are left as they were, so the sight line follows wherever syojun_pos
+							// was last set.
+							BasicModelSample.syojun_pos.Z = -15f;
+							Vector3 meirei = BasicModelSample.syojun_pos - BasicModelSample.model_pos;
+							meirei.Normalize();
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 1.5f) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2f) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							worldmatrix = Matrix4.Translation(BasicModelSample.model_pos + meirei * 2.5f) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
+							BasicModelSample.syojun.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.syojun.Update();
+							BasicModelSample.syojun.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+					}
+				}
+			}
+			// Fog is on from here for the dragon, floor, enemies, effects and walls.
+			parameters.Enable(BasicEnableMode.Fog, true);
+			bool flag78 = BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen;
+			if (flag78)
+			{
+				worldmatrix = Matrix4.Translation(new Vector3(0f, -30f, -400f));
+			}
+			bool flag79 = BasicModelSample.now_loading == 100 && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
+			if (flag79)
+			{
+				// In the side views the dragon is drawn at its position with no rotation. Its
+				// roll, yaw and pitch apply only in the chase view.
+				bool flag80 = (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return) || (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return);
+				if (flag80)
+				{
+					worldmatrix = Matrix4.Translation(BasicModelSample.model_pos);
+				}
+				else
+				{
+					// Rotations are applied Z, then Y, then X after the translation, so the dragon
+					// turns about its own origin rather than the world origin.
+					worldmatrix = (Matrix4.Translation(BasicModelSample.model_pos) * Matrix4.RotationZ(BasicModelSample.model_rotate_z) * Matrix4.RotationY(BasicModelSample.model_rotate_y) * Matrix4.RotationX(BasicModelSample.model_rotate_x));
+				}
+				// Motion 1 is for the RB view, 2 for LB, and 0 otherwise. The motion is switched
+				// only when it differs from the current one, because setting it every frame would
+				// restart the animation from time 0.
+				bool flag81 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 1;
+				if (flag81)
+				{
+					BasicModelSample.model.SetCurrentMotion(1, 0f);
+				}
+				else
+				{
+					bool flag82 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 2;
+					if (flag82)
+					{
+						BasicModelSample.model.SetCurrentMotion(2, 0f);
+					}
+					else
+					{
+						bool flag83 = (BasicModelSample.RB_time <= 0f || BasicModelSample.center_return) && (BasicModelSample.LB_time <= 0f || BasicModelSample.center_return);
+						if (flag83)
+						{
+							bool flag84 = BasicModelSample.model.CurrentMotion != 0;
+							if (flag84)
+							{
+								BasicModelSample.model.SetCurrentMotion(0, 0f);
+							}
+						}
+					}
+				}
+				BasicModelSample.model.SetWorldMatrix(ref worldmatrix);
+				// The elapsed time is zero on the first frame, so the first pose is the motion's
+				// start pose.
+				BasicModelSample.model.Animate(_time);
+				BasicModelSample.model.Update();
+				BasicModelSample.model.Draw(BasicModelSample.graphics, BasicModelSample.program);
+			}
+			bool flag85 = BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen;
+			if (flag85)
+			{
+				// The 16 floor tiles form four rows of four, 200 units apart in Z. The rows are
+				// {6,0,3,13}, {7,1,4,14}, {8,2,5,15} and {11,9,10,12}. Tiles 0, 1, 2 and 9 stand
+				// for the rows. Whichever of them has the largest Z sets the other three rows at
+				// 200, 400 and 600 behind it, so the rows keep even spacing as the floor scrolls.
+				bool flag86 = BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[2].Z;
+				if (flag86)
+				{
+					BasicModelSample.floor_pos[6].Z = BasicModelSample.floor_pos[9].Z - 200f;
+					BasicModelSample.floor_pos[0].Z = BasicModelSample.floor_pos[9].Z - 200f;
+					BasicModelSample.floor_pos[3].Z = BasicModelSample.floor_pos[9].Z - 200f;
+					BasicModelSample.floor_pos[13].Z = BasicModelSample.floor_pos[9].Z - 200f;
+					BasicModelSample.floor_pos[7].Z = BasicModelSample.floor_pos[9].Z - 400f;
+					BasicModelSample.floor_pos[1].Z = BasicModelSample.floor_pos[9].Z - 400f;
+					BasicModelSample.floor_pos[4].Z = BasicModelSample.floor_pos[9].Z - 400f;
+					BasicModelSample.floor_pos[14].Z = BasicModelSample.floor_pos[9].Z - 400f;
+					BasicModelSample.floor_pos[8].Z = BasicModelSample.floor_pos[9].Z - 600f;
+					BasicModelSample.floor_pos[2].Z = BasicModelSample.floor_pos[9].Z - 600f;
+					BasicModelSample.floor_pos[5].Z = BasicModelSample.floor_pos[9].Z - 600f;
+					BasicModelSample.floor_pos[15].Z = BasicModelSample.floor_pos[9].Z - 600f;
+				}
+				// Same re-spacing with tile 0's row in front: the next rows are the 1, 2 and 9
+				// rows. The row order is cyclic (9 → 0 → 1 → 2 → 9), so the row behind the last
+				// one wraps to the first.
+				bool flag87 = BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[9].Z;
+				if (flag87)
+				{
+					BasicModelSample.floor_pos[7].Z = BasicModelSample.floor_pos[0].Z - 200f;
+					BasicModelSample.floor_pos[1].Z = BasicModelSample.floor_pos[0].Z - 200f;
+					BasicModelSample.floor_pos[4].Z = BasicModelSample.floor_pos[0].Z - 200f;
+					BasicModelSample.floor_pos[14].Z = BasicModelSample.floor_pos[0].Z - 200f;
+					BasicModelSample.floor_pos[8].Z = BasicModelSample.floor_pos[0].Z - 400f;
+					BasicModelSample.floor_pos[2].Z = BasicModelSample.floor_pos[0].Z - 400f;
+					BasicModelSample.floor_pos[5].Z = BasicModelSample.floor_pos[0].Z - 400f;
+					BasicModelSample.floor_pos[15].Z = BasicModelSample.floor_pos[0].Z - 400f;
+					BasicModelSample.floor_pos[11].Z = BasicModelSample.floor_pos[0].Z - 600f;
+					BasicModelSample.floor_pos[9].Z = BasicModelSample.floor_pos[0].Z - 600f;
+					BasicModelSample.floor_pos[10].Z = BasicModelSample.floor_pos[0].Z - 600f;
+					BasicModelSample.floor_pos[12].Z = BasicModelSample.floor_pos[0].Z - 600f;
+				}
+				bool flag88 = BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[0].Z;
+				if (flag88)
+				{
+					BasicModelSample.floor_pos[8].Z = BasicModelSample.floor_pos[1].Z - 200f;
+					BasicModelSample.floor_pos[2].Z = BasicModelSample.floor_pos[1].Z - 200f;
+					BasicModelSample.floor_pos[5].Z = BasicModelSample.floor_pos[1].Z - 200f;
+					BasicModelSample.floor_pos[15].Z = BasicModelSample.floor_pos[1].Z - 200f;
+					BasicModelSample.floor_pos[11].Z = BasicModelSample.floor_pos[1].Z - 400f;
+					BasicModelSample.floor_pos[9].Z = BasicModelSample.floor_pos[1].Z - 400f;
+					BasicModelSample.floor_pos[10].Z = BasicModelSample.floor_pos[1].Z - 400f;
+					BasicModelSample.floor_pos[12].Z = BasicModelSample.floor_pos[1].Z - 400f;
+					BasicModelSample.floor_pos[6].Z = BasicModelSample.floor_pos[1].Z - 600f;
+					BasicModelSample.floor_pos[0].Z = BasicModelSample.floor_pos[1].Z - 600f;
+					BasicModelSample.floor_pos[3].Z = BasicModelSample.floor_pos[1].Z - 600f;
+					BasicModelSample.floor_pos[13].Z = BasicModelSample.floor_pos[1].Z - 600f;
+				}
+				bool flag89 = BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[1].Z;
+				if (flag89)
+				{
+					BasicModelSample.floor_pos[11].Z = BasicModelSample.floor_pos[2].Z - 200f;
+					BasicModelSample.floor_pos[9].Z = BasicModelSample.floor_pos[2].Z - 200f;
+					BasicModelSample.floor_pos[10].Z = BasicModelSample.floor_pos[2].Z - 200f;
+					BasicModelSample.floor_pos[12].Z = BasicModelSample.floor_pos[2].Z - 200f;
+					BasicModelSample.floor_pos[6].Z = BasicModelSample.floor_pos[2].Z - 400f;
+					BasicModelSample.floor_pos[0].Z = BasicModelSample.floor_pos[2].Z - 400f;
+					BasicModelSample.floor_pos[3].Z = BasicModelSample.floor_pos[2].Z - 400f;
+					BasicModelSample.floor_pos[13].Z = BasicModelSample.floor_pos[2].Z - 400f;
+					BasicModelSample.floor_pos[7].Z = BasicModelSample.floor_pos[2].Z - 600f;
+					BasicModelSample.floor_pos[1].Z = BasicModelSample.floor_pos[2].Z - 600f;
+					BasicModelSample.floor_pos[4].Z = BasicModelSample.floor_pos[2].Z - 600f;
+					BasicModelSample.floor_pos[14].Z = BasicModelSample.floor_pos[2].Z - 600f;
+				}
+				// Columns work the same way along X: {6,7,8,11}, {0,1,2,9}, {3,4,5,10} and
+				// {13,14,15,12}, 200 apart. The column with the smallest X, judged by tiles 6, 0,
+				// 3 and 13, places the others at +200, +400 and +600. The column order is cyclic:
+				// 6 → 0 → 3 → 13 → 6.
+				bool flag90 = BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[13].X;
+				if (flag90)
+				{
+					BasicModelSample.floor_pos[0].X = BasicModelSample.floor_pos[6].X + 200f;
+					BasicModelSample.floor_pos[1].X = BasicModelSample.floor_pos[6].X + 200f;
+					BasicModelSample.floor_pos[2].X = BasicModelSample.floor_pos[6].X + 200f;
+					BasicModelSample.floor_pos[9].X = BasicModelSample.floor_pos[6].X + 200f;
+					BasicModelSample.floor_pos[3].X = BasicModelSample.floor_pos[6].X + 400f;
+					BasicModelSample.floor_pos[4].X = BasicModelSample.floor_pos[6].X + 400f;
+					BasicModelSample.floor_pos[5].X = BasicModelSample.floor_pos[6].X + 400f;
+					BasicModelSample.floor_pos[10].X = BasicModelSample.floor_pos[6].X + 400f;
+					BasicModelSample.floor_pos[12].X = BasicModelSample.floor_pos[6].X + 600f;
+					BasicModelSample.floor_pos[13].X = BasicModelSample.floor_pos[6].X + 600f;
+					BasicModelSample.floor_pos[14].X = BasicModelSample.floor_pos[6].X + 600f;
+					BasicModelSample.floor_pos[15].X = BasicModelSample.floor_pos[6].X + 600f;
+				}
+				bool flag91 = BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[13].X;
+				if (flag91)
+				{
+					BasicModelSample.floor_pos[3].X = BasicModelSample.floor_pos[0].X + 200f;
+					BasicModelSample.floor_pos[4].X = BasicModelSample.floor_pos[0].X + 200f;
+					BasicModelSample.floor_pos[5].X = BasicModelSample.floor_pos[0].X + 200f;
+					BasicModelSample.floor_pos[10].X = BasicModelSample.floor_pos[0].X + 200f;
+					BasicModelSample.floor_pos[12].X = BasicModelSample.floor_pos[0].X + 400f;
+					BasicModelSample.floor_pos[13].X = BasicModelSample.floor_pos[0].X + 400f;
+					BasicModelSample.floor_pos[14].X = BasicModelSample.floor_pos[0].X + 400f;
+					BasicModelSample.floor_pos[15].X = BasicModelSample.floor_pos[0].X + 400f;
+					BasicModelSample.floor_pos[6].X = BasicModelSample.floor_pos[0].X + 600f;
+					BasicModelSample.floor_pos[7].X = BasicModelSample.floor_pos[0].X + 600f;
+					BasicModelSample.floor_pos[8].X = BasicModelSample.floor_pos[0].X + 600f;
+					BasicModelSample.floor_pos[11].X = BasicModelSample.floor_pos[0].X + 600f;
+				}
+				bool flag92 = BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[3].X;
+				if (flag92)
+				{
+					BasicModelSample.floor_pos[6].X = BasicModelSample.floor_pos[13].X + 200f;
+					BasicModelSample.floor_pos[7].X = BasicModelSample.floor_pos[13].X + 200f;
+					BasicModelSample.floor_pos[8].X = BasicModelSample.floor_pos[13].X + 200f;
+					BasicModelSample.floor_pos[11].X = BasicModelSample.floor_pos[13].X + 200f;
+					BasicModelSample.floor_pos[0].X = BasicModelSample.floor_pos[13].X + 400f;
+					BasicModelSample.floor_pos[1].X = BasicModelSample.floor_pos[13].X + 400f;
+					BasicModelSample.floor_pos[2].X = BasicModelSample.floor_pos[13].X + 400f;
+					BasicModelSample.floor_pos[9].X = BasicModelSample.floor_pos[13].X + 400f;
+					BasicModelSample.floor_pos[3].X = BasicModelSample.floor_pos[13].X + 600f;
+					BasicModelSample.floor_pos[4].X = BasicModelSample.floor_pos[13].X + 600f;
+					BasicModelSample.floor_pos[5].X = BasicModelSample.floor_pos[13].X + 600f;
+					BasicModelSample.floor_pos[10].X = BasicModelSample.floor_pos[13].X + 600f;
+				}
+				bool flag93 = BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[13].X;
+				if (flag93)
+				{
+					BasicModelSample.floor_pos[12].X = BasicModelSample.floor_pos[3].X + 200f;
+					BasicModelSample.floor_pos[13].X = BasicModelSample.floor_pos[3].X + 200f;
+					BasicModelSample.floor_pos[14].X = BasicModelSample.floor_pos[3].X + 200f;
+					BasicModelSample.floor_pos[15].X = BasicModelSample.floor_pos[3].X + 200f;
+					BasicModelSample.floor_pos[6].X = BasicModelSample.floor_pos[3].X + 400f;
+					BasicModelSample.floor_pos[7].X = BasicModelSample.floor_pos[3].X + 400f;
+					BasicModelSample.floor_pos[8].X = BasicModelSample.floor_pos[3].X + 400f;
+					BasicModelSample.floor_pos[11].X = BasicModelSample.floor_pos[3].X + 400f;
+					BasicModelSample.floor_pos[0].X = BasicModelSample.floor_pos[3].X + 600f;
+					BasicModelSample.floor_pos[1].X = BasicModelSample.floor_pos[3].X + 600f;
+					BasicModelSample.floor_pos[2].X = BasicModelSample.floor_pos[3].X + 600f;
+					BasicModelSample.floor_pos[9].X = BasicModelSample.floor_pos[3].X + 600f;
+				}
+				// All 16 tiles are drawn every frame. They rely on fog to hide the far edge.
+				for (int i = 0; i < BasicModelSample.floor_pos.Length; i++)
+				{
+					worldmatrix = Matrix4.Translation(BasicModelSample.floor_pos[i]);
+					BasicModelSample.floor.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.floor.Update();
+					BasicModelSample.floor.Draw(BasicModelSample.graphics, BasicModelSample.program);
+				}
+			}
+			bool flag97 = BasicModelSample.main_screen;
+			if (flag97)
+			{
+				for (int i = 0; i < BasicModelSample.mons_pos.Length; i++)
+				{
+					bool flag98 = BasicModelSample.mons_show[i];
+					if (flag98)
+					{
+						bool flag99 = BasicModelSample.mons_lockon[i];
+						if (flag99)
+						{
+							bool flag100 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+							if (flag100)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.mons_pos[i] + new Vector3(-1.5f, 0f, 0f)) * Matrix4.RotationY(FMath.Radians(90f)));
+								// The lock-on marker grows with distance along the view axis so it
+								// stays readable. The scale is 1 + distance × 0.105; for example,
+								// a gap of 20 units gives 3.1. The Z scale stays 1 because the
+								// marker is flat.
+								worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X + BasicModelSample.mons_pos[i].X) * 0.105f, 1f + (BasicModelSample.model_pos.X + BasicModelSample.mons_pos[i].X) * 0.105f, 1f));
+								BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+								BasicModelSample.lockonmarking.Update();
+								BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							}
+							else
+							{
+								bool flag101 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag101)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.mons_pos[i] + new Vector3(1.5f, 0f, 0f)) * Matrix4.RotationY(FMath.Radians(270f)));
+									worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X - BasicModelSample.mons_pos[i].X) * 0.105f, 1f + (BasicModelSample.model_pos.X - BasicModelSample.mons_pos[i].X) * 0.105f, 1f));
+									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+									BasicModelSample.lockonmarking.Update();
+									BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+								}
+								else
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.mons_pos[i] + new Vector3(0f, 0f, 1.5f)) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									// In the chase view the scale uses -Z; a monster at Z = -100
+									// gets a marker scaled 11.5.
+									worldmatrix *= Matrix4.Scale(new Vector3(1f + -BasicModelSample.mons_pos[i].Z * 0.105f, 1f + -BasicModelSample.mons_pos[i].Z * 0.105f, 1f));
+									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+									BasicModelSample.lockonmarking.Update();
+									BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+								}
+							}
+						}
+						// mons_xfileno[i] picks which loaded enemy model is drawn, so it must be a
+						// valid index into mons1.
+						worldmatrix = Matrix4.Translation(BasicModelSample.mons_pos[i]) * Matrix4.RotationXyz(BasicModelSample.mons_rotateX[i], BasicModelSample.mons_rotateY[i], BasicModelSample.mons_rotateZ[i]);
+						BasicModelSample.mons1[BasicModelSample.mons_xfileno[i]].SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.mons1[BasicModelSample.mons_xfileno[i]].Update();
+						BasicModelSample.mons1[BasicModelSample.mons_xfileno[i]].Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+			}
+			if (BasicModelSample.now_loading == 100)
+			{
+				for (int i = 0; i < BasicModelSample.life_pos.Length; i++)
+				{
+					bool flag102 = BasicModelSample.show_life[i];
+					if (flag102)
+					{
+						bool flag103 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag103)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
+						}
+						else
+						{
+							bool flag104 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag104)
+							{
+								// Pickups turn to face the camera. On the RB return path the angle
+								// runs from 270 at RB_time = 0 to 180 at RB_time = 1. On the LB
+								// return path it runs from 90 to 180 as LB_time goes from 0 to 1.
+								worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag105 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag105)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
+								}
+								else
+								{
+									bool flag106 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag106)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									}
+								}
+							}
+						}
+						BasicModelSample.life_model.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.life_model.Update();
+						BasicModelSample.life_model.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+				for (int i = 0; i < BasicModelSample.bonus_pos.Length; i++)
+				{
+					bool flag107 = BasicModelSample.bonus_show[i];
+					if (flag107)
+					{
+						bool flag108 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag108)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
+						}
+						else
+						{
+							bool flag109 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag109)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag110 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag110)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
+								}
+								else
+								{
+									bool flag111 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag111)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									}
+								}
+							}
+						}
+						BasicModelSample.bonus_model.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.bonus_model.Update();
+						BasicModelSample.bonus_model.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+				for (int i = 0; i < BasicModelSample.powerup_pos.Length; i++)
+				{
+					bool flag112 = BasicModelSample.powerup_show[i];
+					if (flag112)
+					{
+						bool flag113 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag113)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
+						}
+						else
+						{
+							bool flag114 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag114)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag115 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag115)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
+								}
+								else
+								{
+									bool flag116 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag116)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									}
+								}
+							}
+						}
+						BasicModelSample.powerup_model.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.powerup_model.Update();
+						BasicModelSample.powerup_model.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+				// Boss lock-on markers use the same point layout as the boss lasers above. The two
+				// switch tables must stay identical or the markers and beams will split apart.
+				bool boss_show = BasicModelSample.boss_show;
+				if (boss_show)
+				{
+					bool flag117 = BasicModelSample.boss_lockon_draw > 0;
+					if (flag117)
+					{
+						for (int j = 0; j < BasicModelSample.boss_lockon_draw; j++)
+						{
+							Vector2 boss_pos = new Vector2(0f, 0f);
+							bool flag118 = BasicModelSample.boss_lockon_draw == 2;
+							if (flag118)
+							{
+								bool flag119 = j == 0;
+								if (flag119)
+								{
+									boss_pos = new Vector2(-2f, 0f);
+								}
+								bool flag120 = j == 1;
+								if (flag120)
+								{
+									boss_pos = new Vector2(2f, 0f);
+								}
+							}
+							bool flag121 = BasicModelSample.boss_lockon_draw == 3;
+							if (flag121)
+							{
+								bool flag122 = j == 0;
+								if (flag122)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag123 = j == 1;
+								if (flag123)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag124 = j == 2;
+								if (flag124)
+								{
+									boss_pos = new Vector2(0f, 1f);
+								}
+							}
+							bool flag125 = BasicModelSample.boss_lockon_draw == 4;
+							if (flag125)
+							{
+								bool flag126 = j == 0;
+								if (flag126)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag127 = j == 1;
+								if (flag127)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag128 = j == 2;
+								if (flag128)
+								{
+									boss_pos = new Vector2(-2f, 2f);
+								}
+								bool flag129 = j == 3;
+								if (flag129)
+								{
+									boss_pos = new Vector2(2f, 2f);
+								}
+							}
+							bool flag130 = BasicModelSample.boss_lockon_draw == 5;
+							if (flag130)
+							{
+								bool flag131 = j == 0;
+								if (flag131)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag132 = j == 1;
+								if (flag132)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag133 = j == 2;
+								if (flag133)
+								{
+									boss_pos = new Vector2(-2f, 2f);
+								}
+								bool flag134 = j == 3;
+								if (flag134)
+								{
+									boss_pos = new Vector2(2f, 2f);
+								}
+								bool flag135 = j == 4;
+								if (flag135)
+								{
+									boss_pos = new Vector2(0f, 0f);
+								}
+							}
+							bool flag136 = BasicModelSample.boss_lockon_draw == 6;
+							if (flag136)
+							{
+								bool flag137 = j == 0;
+								if (flag137)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag138 = j == 1;
+								if (flag138)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag139 = j == 2;
+								if (flag139)
+								{
+									boss_pos = new Vector2(0f, -2f);
+								}
+								bool flag140 = j == 3;
+								if (flag140)
+								{
+									boss_pos = new Vector2(-2f, 2f);
+								}
+								bool flag141 = j == 4;
+								if (flag141)
+								{
+									boss_pos = new Vector2(2f, 2f);
+								}
+								bool flag142 = j == 5;
+								if (flag142)
+								{
+									boss_pos = new Vector2(0f, 2f);
+								}
+							}
+							bool flag143 = BasicModelSample.boss_lockon_draw == 7;
+							if (flag143)
+							{
+								bool flag144 = j == 0;
+								if (flag144)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag145 = j == 1;
+								if (flag145)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag146 = j == 2;
+								if (flag146)
+								{
+									boss_pos = new Vector2(0f, -2f);
+								}
+								bool flag147 = j == 3;
+								if (flag147)
+								{
+									boss_pos = new Vector2(-2f, 2f);
+								}
+								bool flag148 = j == 4;
+								if (flag148)
+								{
+									boss_pos = new Vector2(2f, 2f);
+								}
+								bool flag149 = j == 5;
+								if (flag149)
+								{
+									boss_pos = new Vector2(0f, 2f);
+								}
+								bool flag150 = j == 6;
+								if (flag150)
+								{
+									boss_pos = new Vector2(0f, 0f);
+								}
+							}
+							bool flag151 = BasicModelSample.boss_lockon_draw == 8;
+							if (flag151)
+							{
+								bool flag152 = j == 0;
+								if (flag152)
+								{
+									boss_pos = new Vector2(-2f, -2f);
+								}
+								bool flag153 = j == 1;
+								if (flag153)
+								{
+									boss_pos = new Vector2(2f, -2f);
+								}
+								bool flag154 = j == 2;
+								if (flag154)
+								{
+									boss_pos = new Vector2(0f, -2f);
+								}
+								bool flag155 = j == 3;
+								if (flag155)
+								{
+									boss_pos = new Vector2(-2f, 2f);
+								}
+								bool flag156 = j == 4;
+								if (flag156)
+								{
+									boss_pos = new Vector2(2f, 2f);
+								}
+								bool flag157 = j == 5;
+								if (flag157)
+								{
+									boss_pos = new Vector2(0f, 2f);
+								}
+								bool flag158 = j == 6;
+								if (flag158)
+								{
+									boss_pos = new Vector2(-2f, 0f);
+								}
+								bool flag159 = j == 7;
+								if (flag159)
+								{
+									boss_pos = new Vector2(2f, 0f);
+								}
+							}
+							bool flag160 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+							if (flag160)
+							{
+								// The marker sits 4.5 units from the boss toward the camera. In
+								// the side views the grid's X offset goes into world Z and its Y
+								// into world Y, matching the laser tips.
+								worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(-4.5f, boss_pos.Y, boss_pos.X)) * Matrix4.RotationY(FMath.Radians(90f)));
+								worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X + BasicModelSample.boss_pos.X) * 0.105f, 1f + (BasicModelSample.model_pos.X + BasicModelSample.boss_pos.X) * 0.105f, 1f));
+								BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+								BasicModelSample.lockonmarking.Update();
+								BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+							}
+							else
+							{
+								bool flag161 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag161)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(4.5f, boss_pos.Y, boss_pos.X)) * Matrix4.RotationY(FMath.Radians(270f)));
+									worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f));
+									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+									BasicModelSample.lockonmarking.Update();
+									BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+								}
+								else
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(boss_pos.X, boss_pos.Y, 4.5f)) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									worldmatrix *= Matrix4.Scale(new Vector3(1f + -BasicModelSample.boss_pos.Z * 0.105f, 1f + -BasicModelSample.boss_pos.Z * 0.105f, 1f));
+									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
+									BasicModelSample.lockonmarking.Update();
+									BasicModelSample.lockonmarking.Draw(BasicModelSample.graphics, BasicModelSample.program);
+								}
+							}
+						}
+					}
+					// The boss body is hidden once it sinks to Y = -30 or below. Its tail segments
+					// are still drawn.
+					bool flag162 = BasicModelSample.boss_pos.Y > -30f;
+					if (flag162)
+					{
+						worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos) * Matrix4.RotationY(BasicModelSample.boss_rotateY));
+						BasicModelSample.boss.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.boss.Update();
+						BasicModelSample.boss.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+					// Only every fifth tail sample, indices 5 through 45, is drawn as a segment.
+					// bosstail_pos and bosstail_rotateY must have at least 46 entries.
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[5]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[5]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[10]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[10]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[15]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[15]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[20]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[20]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[25]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[25]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[30]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[30]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[35]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[35]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[40]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[40]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					worldmatrix = (Matrix4.Translation(BasicModelSample.bosstail_pos[45]) * Matrix4.RotationY(BasicModelSample.bosstail_rotateY[45]));
+					BasicModelSample.boss_parts.SetWorldMatrix(ref worldmatrix);
+					BasicModelSample.boss_parts.Update();
+					BasicModelSample.boss_parts.Draw(BasicModelSample.graphics, BasicModelSample.program);
+				}
+				for (int l = 0; l < BasicModelSample.tama_pos.Length; l++)
+				{
+					bool flag163 = BasicModelSample.tama_show[l];
+					if (flag163)
+					{
+						// Size 0 shots follow their own yaw and pitch. Larger shots are scaled by
+						// 1.6 and take a fixed yaw picked by the exact tama_muki X value, so only
+						// direction values of exactly ±0.25 get a turn.
+						bool flag164 = BasicModelSample.tama_size[l] == 0;
+						if (flag164)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.tama_pos[l]) * Matrix4.RotationY(BasicModelSample.tama_rotate_y[l]) * Matrix4.RotationX(BasicModelSample.tama_rotate_x[l]));
+							BasicModelSample.shot_box.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.shot_box.Update();
+							BasicModelSample.shot_box.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+						else
+						{
+							worldmatrix = Matrix4.Translation(BasicModelSample.tama_pos[l]);
+							bool flag165 = BasicModelSample.tama_muki[l].X == 0.25f;
+							if (flag165)
+							{
+								worldmatrix *= Matrix4.RotationY(FMath.Radians(350f));
+							}
+							else
+							{
+								bool flag166 = BasicModelSample.tama_muki[l].X == -0.25f;
+								if (flag166)
+								{
+									worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraMaxDistance));
+								}
+							}
+							worldmatrix *= Matrix4.Scale(1.6f, 1.6f, 1.6f);
+							BasicModelSample.shot_box.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.shot_box.Update();
+							BasicModelSample.shot_box.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+					}
+				}
+				for (int l = 0; l < BasicModelSample.mons_tama_pos.Length; l++)
+				{
+					bool flag167 = BasicModelSample.mons_tama_show[l];
+					if (flag167)
+					{
+						bool flag168 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag168)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(270f)));
+						}
+						else
+						{
+							bool flag169 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag169)
+							{
+								// Enemy shots face the camera with rotations opposite to the
+								// pickups: 270 in the RB view and 90 in the LB view, blending back
+								// to 0 on return.
+								worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(270f + 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag170 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag170)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(90f)));
+								}
+								else
+								{
+									bool flag171 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag171)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(90f - 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = Matrix4.Translation(BasicModelSample.mons_tama_pos[l]);
+									}
+								}
+							}
+						}
+						BasicModelSample.teki_tama.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.teki_tama.Update();
+						BasicModelSample.teki_tama.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+				// Depth writes are turned off for the translucent sparks, blood and explosions so
+				// they do not cut holes in each other. They still depth-test against solid
+				// geometry. The mask is restored after the last effect.
+				BasicModelSample.graphicsContextAlpha.SetDepthMask(false);
+				for (int l = 0; l < BasicModelSample.hibana_b_pos.Length; l++)
+				{
+					bool flag172 = BasicModelSample.hibana_b_show[l] && BasicModelSample.hibana_b_time[l] > 0f;
+					if (flag172)
+					{
+						bool flag173 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag173)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(270f)));
+						}
+						else
+						{
+							bool flag174 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag174)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(270f + 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag175 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag175)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(90f)));
+								}
+								else
+								{
+									bool flag176 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag176)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(90f - 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = Matrix4.Translation(BasicModelSample.hibana_b_pos[l]);
+									}
+								}
+							}
+						}
+						// A spark shrinks as its time grows. The scale is 1 - t × 2.5, so at t =
+						// 0.2 it is half size and at t = 0.4 it reaches zero.
+						worldmatrix *= Matrix4.Scale(1f - BasicModelSample.hibana_b_time[l] * 2.5f, 1f - BasicModelSample.hibana_b_time[l] * 2.5f, 1f - BasicModelSample.hibana_b_time[l] * 2.5f);
+						BasicModelSample.bakuhatsu.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.bakuhatsu.Update();
+						BasicModelSample.bakuhatsu.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						// The spark timer counts down inside the draw, using timer.Seconds()
+						// rather than this frame's _time. Clamping it at 0 makes the
+						// show-and-time-positive test fail from the next frame, which stops the
+						// spark without clearing hibana_b_show.
+						BasicModelSample.hibana_b_time[l] -= (float)BasicModelSample.timer.Seconds();
+						bool flag177 = BasicModelSample.hibana_b_time[l] < 0f;
+						if (flag177)
+						{
+							BasicModelSample.hibana_b_time[l] = 0f;
+						}
+					}
+				}
+				for (int m = 0; m < BasicModelSample.ketsueki_pos.Length; m++)
+				{
+					bool flag178 = BasicModelSample.ketsueki_show[m];
+					if (flag178)
+					{
+						bool flag179 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag179)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(90f)));
+						}
+						else
+						{
+							bool flag180 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag180)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag181 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag181)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(270f)));
+								}
+								else
+								{
+									bool flag182 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag182)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = Matrix4.Translation(BasicModelSample.ketsueki_pos[m]);
+										worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
+									}
+								}
+							}
+						}
+						BasicModelSample.ketsueki.SetWorldMatrix(ref worldmatrix);
+						BasicModelSample.ketsueki.Update();
+						BasicModelSample.ketsueki.Draw(BasicModelSample.graphics, BasicModelSample.program);
+					}
+				}
+				for (int n = 0; n < BasicModelSample.bakuhatsu_pos.Length; n++)
+				{
+					bool flag183 = BasicModelSample.bakuhatsu_show[n];
+					if (flag183)
+					{
+						bool flag184 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+						if (flag184)
+						{
+							worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(90f)));
+						}
+						else
+						{
+							bool flag185 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag185)
+							{
+								worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.RB_time)));
+							}
+							else
+							{
+								bool flag186 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+								if (flag186)
+								{
+									worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(270f)));
+								}
+								else
+								{
+									bool flag187 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+									if (flag187)
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.LB_time)));
+									}
+									else
+									{
+										worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									}
+								}
+							}
+						}
+						// Explosions grow as 1 + t × 12; for example, t = 0.25 gives 4×. The model
+						// changes from bakuhatsu to bakuhatsu2 at t = 0.4.
+						worldmatrix *= Matrix4.Scale(1f + BasicModelSample.bakuhatsu_time[n] * 12f, 1f + BasicModelSample.bakuhatsu_time[n] * 12f, 1f + BasicModelSample.bakuhatsu_time[n] * 12f);
+						bool flag188 = BasicModelSample.bakuhatsu_time[n] < 0.4f;
+						if (flag188)
+						{
+							BasicModelSample.bakuhatsu.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.bakuhatsu.Update();
+							BasicModelSample.bakuhatsu.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+						else
+						{
+							BasicModelSample.bakuhatsu2.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.bakuhatsu2.Update();
+							BasicModelSample.bakuhatsu2.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+					}
+				}
+				BasicModelSample.graphicsContextAlpha.SetDepthMask(true);
+			}
+			bool flag189 = BasicModelSample.main_screen;
+			if (flag189)
+			{
+				for (int i = 0; i < BasicModelSample.models_pos.Length; i++)
+				{
+					// Walls at Z of 130 or more are not drawn. The first three entries use kabe1
+					// and the rest kabe2.
+					bool flag190 = BasicModelSample.models_pos[i].Z < 130f;
+					if (flag190)
+					{
+						worldmatrix = Matrix4.Translation(BasicModelSample.models_pos[i]);
+						bool flag191 = i < 3;
+						if (flag191)
+						{
+							BasicModelSample.kabe1.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.kabe1.Update();
+							BasicModelSample.kabe1.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+						else
+						{
+							BasicModelSample.kabe2.SetWorldMatrix(ref worldmatrix);
+							BasicModelSample.kabe2.Update();
+							BasicModelSample.kabe2.Draw(BasicModelSample.graphics, BasicModelSample.program);
+						}
+					}
+				}
+			}
+			// The overlay is 2D, so culling and depth testing are turned off. Text and sprites
+			// then always land on top of the scene.
+			BasicModelSample.graphics.Disable(EnableMode.CullFace);
+			BasicModelSample.graphics.Disable(EnableMode.DepthTest);
+			bool flag200 = BasicModelSample.now_loading < 100;
+			if (flag200)
+			{
+				// The loading text gains one dot per 10 percent of now_loading: one dot below 10,
+				// ten dots from 90 to 99.
+				bool flag201 = BasicModelSample.now_loading < 10;
+				if (flag201)
+				{
+					SampleDraw.DrawText("Now Loading.", 0xffffffff, 700, 450);
+				}
+				else
+				{
+					bool flag202 = BasicModelSample.now_loading < 20;
+					if (flag202)
+					{
+						SampleDraw.DrawText("Now Loading..", 0xffffffff, 700, 450);
+					}
+					else
+					{
+						bool flag203 = BasicModelSample.now_loading < 30;
+						if (flag203)
+						{
+							SampleDraw.DrawText("Now Loading...", 0xffffffff, 700, 450);
+						}
+						else
+						{
+							bool flag204 = BasicModelSample.now_loading < 40;
+							if (flag204)
+							{
+								SampleDraw.DrawText("Now Loading....", 0xffffffff, 700, 450);
+							}
+							else
+							{
+								bool flag205 = BasicModelSample.now_loading < 50;
+								if (flag205)
+								{
+									SampleDraw.DrawText("Now Loading.....", 0xffffffff, 700, 450);
+								}
+								else
+								{
+									bool flag206 = BasicModelSample.now_loading < 60;
+									if (flag206)
+									{
+										SampleDraw.DrawText("Now Loading......", 0xffffffff, 700, 450);
+									}
+									else
+									{
+										bool flag207 = BasicModelSample.now_loading < 70;
+										if (flag207)
+										{
+											SampleDraw.DrawText("Now Loading.......", 0xffffffff, 700, 450);
+										}
+										else
+										{
+											bool flag208 = BasicModelSample.now_loading < 80;
+											if (flag208)
+											{
+												SampleDraw.DrawText("Now Loading........", 0xffffffff, 700, 450);
+											}
+											else
+											{
+												bool flag209 = BasicModelSample.now_loading < 90;
+												if (flag209)
+												{
+													SampleDraw.DrawText("Now Loading.........", 0xffffffff, 700, 450);
+												}
+												else
+												{
+													bool flag210 = BasicModelSample.now_loading < 100;
+													if (flag210)
+													{
+														SampleDraw.DrawText("Now Loading..........", 0xffffffff, 700, 450);
+													}
+												}
+											}
+										}
+									}
+								}
+							}
+						}
+					}
+				}
+			}
+			bool flag211 = BasicModelSample.now_loading == 100 && BasicModelSample.title_screen;
+			if (flag211)
+			{
+				bool flag212 = !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
+				if (flag212)
+				{
+					// The title art is shown only when no best-record, option or manual page is
+					// open.
+					SampleDraw.DrawSprite(new SampleSprite(BasicModelSample.titleTex, 80f, 80f));
+				}
+				bool flag213 = BasicModelSample.manual_screen > 0;
+				if (flag213)
+				{
+					// The manual shows "(n/5)", but only pages 1 to 3 get navigation prompts
+					// below.
+					SampleDraw.DrawSprite(new SampleSprite(BasicModelSample.howtoplaycontentTex, 130f, 50f));
+					bool flag214 = BasicModelSample.manual_screen == 1;
+					if (flag214)
+					{
+						SampleDraw.DrawText("(1/5)", 0xffffffff, 430, 24);
+					}
+					bool flag215 = BasicModelSample.manual_screen == 2;
+					if (flag215)
+					{
+						SampleDraw.DrawText("(2/5)", 0xffffffff, 430, 24);
+					}
+					bool flag216 = BasicModelSample.manual_screen == 3;
+					if (flag216)
+					{
+						SampleDraw.DrawText("(3/5)", 0xffffffff, 430, 24);
+					}
+					bool flag217 = BasicModelSample.manual_screen == 4;
+					if (flag217)
+					{
+						SampleDraw.DrawText("(4/5)", 0xffffffff, 430, 24);
+					}
+					bool flag218 = BasicModelSample.manual_screen == 5;
+					if (flag218)
+					{
+						SampleDraw.DrawText("(5/5)", 0xffffffff, 430, 24);
+					}
+				}
+			}
+			// The sprite batch is cleared here and filled by every overlay section below. It is
+			// updated and rendered once near the end, so everything added here appears in a single
+			// pass, in the order it was added.
+			BasicModelSample.graphics.SetTexture(0, BasicModelSample.textureUnified);
+			BasicModelSample.piSprite.Clear();
+			// Score and high score are shown on every loaded screen except the three sub-menus.
+			// The stage number is added only outside the title screen.
+			bool flag219 = BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
+			if (flag219)
+			{
+				UnifiedTextureInfo scoretex = BasicModelSample.dicTextureInfo["score.png"];
+				SpriteB score = new SpriteB(scoretex);
+				score.Position.X = 40f;
+				score.Position.Y = 16f;
+				score.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(score);
+				BasicModelSample.NumDraw(190, 20, BasicModelSample.score, 7);
+				UnifiedTextureInfo hightex = BasicModelSample.dicTextureInfo["high.png"];
+				SpriteB high = new SpriteB(hightex);
+				high.Position.X = 560f;
+				high.Position.Y = 16f;
+				high.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(high);
+				BasicModelSample.NumDraw(660, 20, BasicModelSample.high, 7);
+				bool flag220 = !BasicModelSample.title_screen;
+				if (flag220)
+				{
+					UnifiedTextureInfo stagetex = BasicModelSample.dicTextureInfo["stage.png"];
+					SpriteB stage = new SpriteB(stagetex);
+					stage.Position.X = 650f;
+					stage.Position.Y = 466f;
+					stage.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(stage);
+					BasicModelSample.NumDraw(800, 470, BasicModelSample.stage, 2);
+				}
+			}
+			bool flag221 = BasicModelSample.title_screen;
+			if (flag221)
+			{
+				bool flag222 = BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
+				if (flag222)
+				{
+					UnifiedTextureInfo starttex = BasicModelSample.dicTextureInfo["mukago.png"];
+					SpriteB mukago = new SpriteB(starttex);
+					mukago.Position.X = BasicModelSample.CameraMaxDistance;
+					mukago.Position.Y = 480f;
+					mukago.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(mukago);
+					UnifiedTextureInfo starttex2 = BasicModelSample.dicTextureInfo["start.png"];
+					SpriteB start = new SpriteB(starttex2);
+					start.Position.X = 480f;
+					start.Position.Y = 262f;
+					start.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(start);
+					UnifiedTextureInfo bestrectex = BasicModelSample.dicTextureInfo["bestrec.png"];
+					SpriteB bestrec = new SpriteB(bestrectex);
+					bestrec.Position.X = 480f;
+					bestrec.Position.Y = 310f;
+					bestrec.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(bestrec);
+					UnifiedTextureInfo howtoplaytex = BasicModelSample.dicTextureInfo["howtoplay.png"];
+					SpriteB howtoplay = new SpriteB(howtoplaytex);
+					howtoplay.Position.X = 480f;
+					howtoplay.Position.Y = 362f;
+					howtoplay.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(howtoplay);
+					UnifiedTextureInfo optiontex = BasicModelSample.dicTextureInfo["option.png"];
+					SpriteB option = new SpriteB(optiontex);
+					option.Position.X = 480f;
+					option.Position.Y = 412f;
+					option.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(option);
+					UnifiedTextureInfo yubitex = BasicModelSample.dicTextureInfo["yubi.png"];
+					SpriteB yubi = new SpriteB(yubitex);
+					// on_off nudges the pointer 10 pixels to make it bob. Menu rows are 50 pixels
+					// apart, starting at y = 275.
+					yubi.Position.X = (float)(355 + BasicModelSample.on_off * 10);
+					yubi.Position.Y = (float)(275 + BasicModelSample.yubi_y * 50);
+					yubi.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(yubi);
+					// The confirm prompt is drawn only while on_off_hi is 0, which makes it blink.
+					bool on_off_hi = BasicModelSample.on_off_hi == 0;
+					if (on_off_hi)
+					{
+						// The confirm button art depends on ja_jp: the circle image when it is
+						// set, the cross image otherwise.
+						bool flag223 = !BasicModelSample.ja_jp;
+						UnifiedTextureInfo tamatex;
+						if (flag223)
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+						}
+						else
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+						}
+						SpriteB tama = new SpriteB(tamatex);
+						tama.Position.X = 760f;
+						tama.Position.Y = 460f;
+						tama.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(tama);
+					}
+				}
+				bool flag224 = BasicModelSample.best_record_screen;
+				if (flag224)
+				{
+					UnifiedTextureInfo bestrectex = BasicModelSample.dicTextureInfo["bestrec.png"];
+					SpriteB bestrec = new SpriteB(bestrectex);
+					bestrec.Position.X = 320f;
+					bestrec.Position.Y = 16f;
+					bestrec.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(bestrec);
+					UnifiedTextureInfo downtex = BasicModelSample.dicTextureInfo["down.png"];
+					SpriteB down = new SpriteB(downtex);
+					down.Position.X = 370f;
+					down.Position.Y = 70f;
+					down.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(down);
+					bool on_off_hi = BasicModelSample.on_off_hi == 0;
+					if (on_off_hi)
+					{
+						bool flag225 = !BasicModelSample.ja_jp;
+						UnifiedTextureInfo tamatex;
+						if (flag225)
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+						}
+						else
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+						}
+						SpriteB tama = new SpriteB(tamatex);
+						tama.Position.X = 760f;
+						tama.Position.Y = 460f;
+						tama.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(tama);
+					}
+					// wa starts at -48 so the first of the 7 stage rows is offset by 0. Each row
+					// is 48 pixels lower than the last, and gekitsui_high needs at least 7
+					// entries.
+					int wa = -48;
+					for (int num = 0; num < 7; num++)
+					{
+						wa += 48;
+						UnifiedTextureInfo stagetex = BasicModelSample.dicTextureInfo["stage.png"];
+						SpriteB stage = new SpriteB(stagetex);
+						stage.Position.X = 170f;
+						stage.Position.Y = (float)(126 + wa);
+						stage.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(stage);
+						BasicModelSample.NumDraw(310, 130 + wa, num + 1, 2);
+						BasicModelSample.NumDraw(600, 130 + wa, BasicModelSample.gekitsui_high[num], 3);
+						UnifiedTextureInfo pertex = BasicModelSample.dicTextureInfo["per.png"];
+						SpriteB per = new SpriteB(pertex);
+						per.Position.X = 720f;
+						per.Position.Y = (float)(134 + wa);
+						per.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(per);
+					}
+				}
+				bool flag226 = BasicModelSample.manual_screen > 0;
+				if (flag226)
+				{
+					UnifiedTextureInfo howtoplaytex = BasicModelSample.dicTextureInfo["howtoplay.png"];
+					SpriteB howtoplay = new SpriteB(howtoplaytex);
+					howtoplay.Position.X = 60f;
+					howtoplay.Position.Y = 16f;
+					howtoplay.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(howtoplay);
+					bool flag227 = BasicModelSample.manual_screen == 1;
+					if (flag227)
+					{
+						bool flag228 = !BasicModelSample.ja_jp;
+						UnifiedTextureInfo tamatex;
+						if (flag228)
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+						}
+						else
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+						}
+						SpriteB tama = new SpriteB(tamatex);
+						tama.Position.X = 360f;
+						tama.Position.Y = 434f;
+						tama.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(tama);
+					}
+					bool flag229 = BasicModelSample.on_off_hi == 0;
+					if (flag229)
+					{
+						UnifiedTextureInfo lrtex = BasicModelSample.dicTextureInfo["lr.png"];
+						SpriteB lr = new SpriteB(lrtex);
+						lr.Position.X = 600f;
+						lr.Position.Y = 16f;
+						lr.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(lr);
+						bool flag230 = BasicModelSample.manual_screen == 1;
+						if (flag230)
+						{
+							UnifiedTextureInfo lrtex2 = BasicModelSample.dicTextureInfo["lr_title.png"];
+							SpriteB lr2 = new SpriteB(lrtex2);
+							lr2.Position.X = 620f;
+							lr2.Position.Y = 28f;
+							lr2.Position.Z = 0f;
+							BasicModelSample.piSprite.Add(lr2);
+							UnifiedTextureInfo lrtex3 = BasicModelSample.dicTextureInfo["lr_next.png"];
+							SpriteB lr3 = new SpriteB(lrtex3);
+							lr3.Position.X = 840f;
+							lr3.Position.Y = 28f;
+							lr3.Position.Z = 0f;
+							BasicModelSample.piSprite.Add(lr3);
+						}
+						else
+						{
+							bool flag231 = BasicModelSample.manual_screen == 2;
+							if (flag231)
+							{
+								UnifiedTextureInfo lrtex4 = BasicModelSample.dicTextureInfo["lr_prev.png"];
+								SpriteB lr4 = new SpriteB(lrtex4);
+								lr4.Position.X = 620f;
+								lr4.Position.Y = 28f;
+								lr4.Position.Z = 0f;
+								BasicModelSample.piSprite.Add(lr4);
+								UnifiedTextureInfo lrtex5 = BasicModelSample.dicTextureInfo["lr_next.png"];
+								SpriteB lr5 = new SpriteB(lrtex5);
+								lr5.Position.X = 840f;
+								lr5.Position.Y = 28f;
+								lr5.Position.Z = 0f;
+								BasicModelSample.piSprite.Add(lr5);
+							}
+							else
+							{
+								bool flag232 = BasicModelSample.manual_screen == 3;
+								if (flag232)
+								{
+									UnifiedTextureInfo lrtex6 = BasicModelSample.dicTextureInfo["lr_prev.png"];
+									SpriteB lr6 = new SpriteB(lrtex6);
+									lr6.Position.X = 620f;
+									lr6.Position.Y = 28f;
+									lr6.Position.Z = 0f;
+									BasicModelSample.piSprite.Add(lr6);
+									UnifiedTextureInfo lrtex7 = BasicModelSample.dicTextureInfo["lr_title.png"];
+									SpriteB lr7 = new SpriteB(lrtex7);
+									lr7.Position.X = 840f;
+									lr7.Position.Y = 28f;
+									lr7.Position.Z = 0f;
+									BasicModelSample.piSprite.Add(lr7);
+								}
+							}
+						}
+					}
+				}
+				bool flag233 = BasicModelSample.option_screen;
+				if (flag233)
+				{
+					UnifiedTextureInfo optiontex = BasicModelSample.dicTextureInfo["option.png"];
+					SpriteB option = new SpriteB(optiontex);
+					option.Position.X = 400f;
+					option.Position.Y = 100f;
+					option.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(option);
+					UnifiedTextureInfo updowntex = BasicModelSample.dicTextureInfo["updown.png"];
+					SpriteB updown = new SpriteB(updowntex);
+					updown.Position.X = 150f;
+					updown.Position.Y = 230f;
+					updown.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(updown);
+					UnifiedTextureInfo normaltex = BasicModelSample.dicTextureInfo["normal.png"];
+					SpriteB normal = new SpriteB(normaltex);
+					normal.Position.X = 430f;
+					normal.Position.Y = 230f;
+					normal.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(normal);
+					UnifiedTextureInfo reversetex = BasicModelSample.dicTextureInfo["reverse.png"];
+					SpriteB reverse = new SpriteB(reversetex);
+					reverse.Position.X = 660f;
+					reverse.Position.Y = 230f;
+					reverse.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(reverse);
+					UnifiedTextureInfo volumetex = BasicModelSample.dicTextureInfo["volume.png"];
+					SpriteB volume = new SpriteB(volumetex);
+					volume.Position.X = 150f;
+					volume.Position.Y = 300f;
+					volume.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(volume);
+					// The volume scale labels 0 to 10 are placed 50 pixels apart from x = 320;
+					// label 10 is pushed out to 850 to make room for its second digit.
+					BasicModelSample.NumDraw(320, 300, 0, 2);
+					BasicModelSample.NumDraw(370, 300, 1, 2);
+					BasicModelSample.NumDraw(420, 300, 2, 2);
+					BasicModelSample.NumDraw(470, 300, 3, 2);
+					BasicModelSample.NumDraw(520, 300, 4, 2);
+					BasicModelSample.NumDraw(570, 300, 5, 2);
+					BasicModelSample.NumDraw(620, 300, 6, 2);
+					BasicModelSample.NumDraw(670, 300, 7, 2);
+					BasicModelSample.NumDraw(720, 300, 8, 2);
+					BasicModelSample.NumDraw(770, 300, 9, 2);
+					BasicModelSample.NumDraw(850, 300, 10, 2);
+					UnifiedTextureInfo backtex = BasicModelSample.dicTextureInfo["back.png"];
+					SpriteB back = new SpriteB(backtex);
+					back.Position.X = 150f;
+					back.Position.Y = 370f;
+					back.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(back);
+					UnifiedTextureInfo Yazirushitex = BasicModelSample.dicTextureInfo["yazirushi.png"];
+					SpriteB yazirushi = new SpriteB(Yazirushitex);
+					// The up/down arrow marks normal at x = 400 or reverse at x = 630, blinking 10
+					// pixels left with on_off.
+					bool flag234 = !BasicModelSample.updown_rev;
+					if (flag234)
+					{
+						yazirushi.Position.X = (float)(400 - BasicModelSample.on_off * 10);
+					}
+					else
+					{
+						yazirushi.Position.X = (float)(630 - BasicModelSample.on_off * 10);
+					}
+					yazirushi.Position.Y = 235f;
+					yazirushi.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(yazirushi);
+					SpriteB yazirushi2 = new SpriteB(Yazirushitex);
+					// The volume arrow sits at 350 + vol × 500. For vol = k/10 that is 350 + 50k,
+					// which is 30 pixels right of the label for k.
+					yazirushi2.Position.X = 350f + BasicModelSample.vol * 500f - (float)BasicModelSample.on_off * 10f;
+					yazirushi2.Position.Y = 300f;
+					yazirushi2.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(yazirushi2);
+					UnifiedTextureInfo yubitex = BasicModelSample.dicTextureInfo["yubi.png"];
+					SpriteB yubi = new SpriteB(yubitex);
+					yubi.Position.X = (float)(20 + BasicModelSample.on_off * 10);
+					// Option rows are 70 pixels apart. yubi_y 2 is the back row, the only row that
+					// shows the confirm prompt.
+					yubi.Position.Y = (float)(235 + BasicModelSample.yubi_y * 70);
+					yubi.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(yubi);
+					bool flag235 = BasicModelSample.yubi_y == 2 && BasicModelSample.on_off_hi == 0;
+					if (flag235)
+					{
+						bool flag236 = !BasicModelSample.ja_jp;
+						UnifiedTextureInfo tamatex;
+						if (flag236)
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+						}
+						else
+						{
+							tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+						}
+						SpriteB tama = new SpriteB(tamatex);
+						tama.Position.X = 760f;
+						tama.Position.Y = 460f;
+						tama.Position.Z = 0f;
+						BasicModelSample.piSprite.Add(tama);
+					}
+				}
+			}
+			bool flag237 = BasicModelSample.main_screen;
+			if (flag237)
+			{
+				UnifiedTextureInfo lifetex = BasicModelSample.dicTextureInfo["life.png"];
+				SpriteB life = new SpriteB(lifetex);
+				life.Position.X = 40f;
+				life.Position.Y = 466f;
+				life.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(life);
+				UnifiedTextureInfo lbtex = BasicModelSample.dicTextureInfo["lifeback.png"];
+				SpriteB lpback = new SpriteB(lbtex);
+				lpback.Position.X = 170f;
+				lpback.Position.Y = 470f;
+				lpback.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(lpback);
+				// One gauge segment per point of life, 20 pixels apart starting at x = 179.
+				for (int i = 0; i < BasicModelSample.life; i++)
+				{
+					UnifiedTextureInfo memoritex = BasicModelSample.dicTextureInfo["memori.png"];
+					SpriteB memori = new SpriteB(memoritex);
+					memori.Position.X = (float)(179 + i * 20);
+					memori.Position.Y = 479f;
+					memori.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(memori);
+				}
+				UnifiedTextureInfo radartex = BasicModelSample.dicTextureInfo["radar.png"];
+				SpriteB radar = new SpriteB(radartex);
+				radar.Position.X = 130f;
+				radar.Position.Y = 170f;
+				radar.Position.Z = 0f;
+				radar.Center = new Vector2(0.5f, 0.5f);
+				bool flag238 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
+				if (flag238)
+				{
+					// The radar turns with the camera: a quarter turn (π/2) scaled by RB_time for
+					// the RB view. The LB view uses 2π minus a quarter turn times LB_time. The
+					// return paths finish the turn from the other side.
+					radar.Rotation = 1.5707964f * BasicModelSample.RB_time;
+				}
+				else
+				{
+					bool flag239 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
+					if (flag239)
+					{
+						radar.Rotation = 6.2831855f - 1.5707964f * BasicModelSample.LB_time;
+					}
+					else
+					{
+						bool flag240 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
+						if (flag240)
+						{
+							radar.Rotation = 1.5707964f - 1.5707964f * BasicModelSample.LB_time;
+						}
+						else
+						{
+							bool flag241 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
+							if (flag241)
+							{
+								radar.Rotation = 4.712389f + 1.5707964f * BasicModelSample.RB_time;
+							}
+							else
+							{
+								radar.Rotation = 0f;
+							}
+						}
+					}
+				}
+				BasicModelSample.piSprite.Add(radar);
+				UnifiedTextureInfo wyverntex = BasicModelSample.dicTextureInfo["wyvern.png"];
+				SpriteB wyvern = new SpriteB(wyverntex);
+				wyvern.Position.X = 130f;
+				wyvern.Position.Y = 190f;
+				wyvern.Position.Z = 0f;
+				wyvern.Center = new Vector2(0.5f, 0.5f);
+				BasicModelSample.piSprite.Add(wyvern);
+				for (int num = 0; num < BasicModelSample.mons_pos.Length; num++)
+				{
+					bool flag242 = BasicModelSample.mons_show[num] && BasicModelSample.mons_pos[num].Z > -150f && BasicModelSample.mons_pos[num].Z < 60f && BasicModelSample.mons_pos[num].X > -60f && BasicModelSample.mons_pos[num].X < 60f;
+					if (flag242)
+					{
+						UnifiedTextureInfo montex = BasicModelSample.dicTextureInfo["mons.png"];
+						SpriteB monbord = new SpriteB(montex);
+						// Radar scale: world X is multiplied by 2.5 and world Z maps 1:1 in pixels
+						// around (130, 190). Only monsters with X in (-60, 60) and Z in (-150, 60)
+						// are plotted, so blips stay inside the radar image.
+						monbord.Position.X = 130f + BasicModelSample.mons_pos[num].X * 25f / 10f;
+						monbord.Position.Y = 190f + BasicModelSample.mons_pos[num].Z;
+						monbord.Position.Z = 0f;
+						monbord.Center = new Vector2(0.5f, 0.5f);
+						BasicModelSample.piSprite.Add(monbord);
+					}
+				}
+				// The boss blip disappears once the boss drops below Y = -25, a little before the
+				// body itself stops drawing at -30.
+				bool flag243 = BasicModelSample.boss_show && BasicModelSample.boss_pos.Y >= -25f;
+				if (flag243)
+				{
+					UnifiedTextureInfo bosstex = BasicModelSample.dicTextureInfo["mons.png"];
+					SpriteB bossbord = new SpriteB(bosstex);
+					bossbord.Position.X = 130f + BasicModelSample.boss_pos.X * 25f / 10f;
+					bossbord.Position.Y = 190f + BasicModelSample.boss_pos.Z;
+					bossbord.Position.Z = 0f;
+					bossbord.Center = new Vector2(0.5f, 0.5f);
+					BasicModelSample.piSprite.Add(bossbord);
+				}
+				bool paused = BasicModelSample.paused;
+				if (paused)
+				{
+					UnifiedTextureInfo pausedtex = BasicModelSample.dicTextureInfo["paused.png"];
+					SpriteB paused2 = new SpriteB(pausedtex);
+					paused2.Position.X = 430f;
+					paused2.Position.Y = 250f;
+					paused2.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(paused2);
+				}
+			}
+			// clear_screen equal to 2 shows the result panel. The ending image replaces the
+			// stage-clear image when ending_screen is set.
+			bool flag244 = BasicModelSample.clear_screen == 2;
+			if (flag244)
+			{
+				bool flag245 = !BasicModelSample.ending_screen;
+				if (flag245)
+				{
+					UnifiedTextureInfo cleartex = BasicModelSample.dicTextureInfo["stageclear.png"];
+					SpriteB clear = new SpriteB(cleartex);
+					clear.Position.X = 330f;
+					clear.Position.Y = BasicModelSample.CameraDefaultRotation;
+					clear.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(clear);
+				}
+				else
+				{
+					UnifiedTextureInfo endingtex = BasicModelSample.dicTextureInfo["ending.png"];
+					SpriteB ending = new SpriteB(endingtex);
+					ending.Position.X = 250f;
+					ending.Position.Y = BasicModelSample.CameraDefaultRotation;
+					ending.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(ending);
+				}
+				UnifiedTextureInfo downedtex = BasicModelSample.dicTextureInfo["downed.png"];
+				SpriteB downed = new SpriteB(downedtex);
+				downed.Position.X = 300f;
+				downed.Position.Y = 270f;
+				downed.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(downed);
+				// The kill rate is truncated to a whole percent and drawn with 3 digits.
+				BasicModelSample.NumDraw(570, 276, (int)BasicModelSample.gekitsui_ritsu, 3);
+				UnifiedTextureInfo pertex = BasicModelSample.dicTextureInfo["per.png"];
+				SpriteB per = new SpriteB(pertex);
+				per.Position.X = 690f;
+				per.Position.Y = 280f;
+				per.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(per);
+				bool new_rec = BasicModelSample.new_rec;
+				if (new_rec)
+				{
+					UnifiedTextureInfo newrectex = BasicModelSample.dicTextureInfo["newrec.png"];
+					SpriteB newrec = new SpriteB(newrectex);
+					newrec.Position.X = 580f;
+					newrec.Position.Y = 250f;
+					newrec.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(newrec);
+				}
+				UnifiedTextureInfo bonustex = BasicModelSample.dicTextureInfo["bonus.png"];
+				SpriteB bonus = new SpriteB(bonustex);
+				bonus.Position.X = 300f;
+				bonus.Position.Y = 340f;
+				bonus.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(bonus);
+				BasicModelSample.NumDraw(512, 336, BasicModelSample.bonus, 5);
+				UnifiedTextureInfo ptstex = BasicModelSample.dicTextureInfo["pts.png"];
+				SpriteB pts = new SpriteB(ptstex);
+				pts.Position.X = 690f;
+				pts.Position.Y = 350f;
+				pts.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(pts);
+				// The confirm prompt waits until add_time is exactly 2, so it appears only once
+				// the bonus count-up has been set to that value.
+				bool flag246 = BasicModelSample.add_time == 2f && BasicModelSample.on_off_hi == 0;
+				if (flag246)
+				{
+					bool flag247 = !BasicModelSample.ja_jp;
+					UnifiedTextureInfo tamatex;
+					if (flag247)
+					{
+						tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+					}
+					else
+					{
+						tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+					}
+					SpriteB tama = new SpriteB(tamatex);
+					tama.Position.X = 760f;
+					tama.Position.Y = 420f;
+					tama.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(tama);
+				}
+			}
+			bool flag248 = BasicModelSample.gameover_screen;
+			if (flag248)
+			{
+				UnifiedTextureInfo gotex = BasicModelSample.dicTextureInfo["gameover.png"];
+				SpriteB go = new SpriteB(gotex);
+				go.Position.X = 360f;
+				go.Position.Y = BasicModelSample.CameraDefaultRotation;
+				go.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(go);
+				bool flag249 = BasicModelSample.cnntine_count > 0;
+				if (flag249)
+				{
+					UnifiedTextureInfo continetex = BasicModelSample.dicTextureInfo["contine.png"];
+					SpriteB contine = new SpriteB(continetex);
+					contine.Position.X = 360f;
+					contine.Position.Y = 270f;
+					contine.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(contine);
+					UnifiedTextureInfo gotitletex = BasicModelSample.dicTextureInfo["gotitle.png"];
+					SpriteB gotitle = new SpriteB(gotitletex);
+					gotitle.Position.X = 360f;
+					gotitle.Position.Y = 320f;
+					gotitle.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(gotitle);
+					UnifiedTextureInfo kakkotex = BasicModelSample.dicTextureInfo["kakko.png"];
+					SpriteB kakko = new SpriteB(kakkotex);
+					kakko.Position.X = 612f;
+					kakko.Position.Y = 276f;
+					kakko.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(kakko);
+					// The count shown is cnntine_count - 1, so a count of 1 still offers Continue
+					// but shows 0 left. At 0, only Back to Title is shown.
+					BasicModelSample.NumDraw(600, 272, BasicModelSample.cnntine_count - 1, 1);
+				}
+				else
+				{
+					UnifiedTextureInfo gotitletex2 = BasicModelSample.dicTextureInfo["gotitle.png"];
+					SpriteB gotitle2 = new SpriteB(gotitletex2);
+					gotitle2.Position.X = 360f;
+					gotitle2.Position.Y = 320f;
+					gotitle2.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(gotitle2);
+				}
+				UnifiedTextureInfo yubitex2 = BasicModelSample.dicTextureInfo["yubi.png"];
+				SpriteB yubi2 = new SpriteB(yubitex2);
+				// The game-over pointer uses the same 50-pixel row step as the title menu but
+				// starts further left, at x = 230.
+				yubi2.Position.X = (float)(230 + BasicModelSample.on_off * 10);
+				yubi2.Position.Y = (float)(275 + BasicModelSample.yubi_y * 50);
+				yubi2.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(yubi2);
+				bool flag250 = BasicModelSample.on_off_hi == 0;
+				if (flag250)
+				{
+					bool flag251 = !BasicModelSample.ja_jp;
+					UnifiedTextureInfo tamatex;
+					if (flag251)
+					{
+						tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
+					}
+					else
+					{
+						tamatex = BasicModelSample.dicTextureInfo["enter_circle.png"];
+					}
+					SpriteB tama = new SpriteB(tamatex);
+					tama.Position.X = 760f;
+					tama.Position.Y = 420f;
+					tama.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(tama);
+				}
+			}
+			BasicModelSample.piSprite.Update();
+			BasicModelSample.piSprite.Render();
+			// Presents the frame. It must come after the sprite render or the overlay would appear
+			// a frame late.
+			BasicModelSample.graphics.SwapBuffers();
+		}
+	}
+}
