@@ -4,12 +4,23 @@ using System.Reflection;
 using Sce.PlayStation.Core.Graphics;
 using Sce.PlayStation.Core.Input;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 /// <summary>Drives the game's own Init, Update and Draw and reads its static state by reflection.</summary>
 static class Game
 {
     public static readonly Type T = typeof(ScreenLog).Assembly.GetType("Sample.BasicModelSample");
     const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Static;
     public const string SaveFile = "/Documents/gamedata.dat";
+
+    /// <summary>Every static field's first value, before any test ran the game.</summary>
+    static readonly System.Collections.Generic.Dictionary<FieldInfo, object> First = new System.Collections.Generic.Dictionary<FieldInfo, object>();
+
+    static Game()
+    {
+        foreach (FieldInfo f in T.GetFields(Any))
+            if (!f.IsLiteral) First[f] = f.GetValue(null) is Array a ? a.Clone() : f.GetValue(null);
+    }
 
     /// <summary>What the game printed besides the frames (BGM and sound lines).</summary>
     public static StringWriter Out = new StringWriter();
@@ -22,7 +33,7 @@ static class Game
     public static void Start(bool keepSave = false)
     {
         if (!keepSave && File.Exists(SaveFile)) File.Delete(SaveFile);
-        T.TypeInitializer.Invoke(null, null);
+        foreach (var f in First) f.Key.SetValue(null, f.Value is Array a ? a.Clone() : f.Value);
         GamePad.Clear();
         Out = new StringWriter();
         Console.SetOut(Out);
