@@ -49,6 +49,23 @@ namespace Sample
 			{
 				TitleUpdate(gamePadData);
 			}
+			else if( main_screen )
+			{
+				//開始カメラ
+				if( startcamera )
+				{
+					startcameratime += dt * 60.0f;
+					if( startcameratime >= 180.0f )
+					{
+						startcameratime = 180.0f;
+						startcamera = false;
+					}
+				}
+				else
+				{
+					PlayUpdate(gamePadData, dt);
+				}
+			}
 			
 			//BGMの切り替え
 			if( select_bgm != nowplaying_bgm )

@@ -42,6 +42,16 @@ static class Game
         Frame();
     }
 
+    /// <summary>Start from the title, past the opening sweep, with the spawn table held back.</summary>
+    public static void Play()
+    {
+        Start();
+        Frame("Cross", "");
+        Set("startcamera", false);
+        Set("startcameratime", 180f);
+        Set("teki_syutsugen", 70);
+    }
+
     /// <summary>Runs frames, each taking one line of buttons (an empty string holds nothing).</summary>
     public static string Frame(params string[] buttons)
     {

@@ -85,5 +85,6 @@ public class MenuTests
         Assert.True(Game.Get<bool>("updown_rev"));
         Assert.Equal(0.3f, Game.Get<float>("vol"));
         Assert.Contains("bgm play /Application/bgm_title.mp3 loop=True volume=0.3", Game.Out.ToString());
+        File.Delete(Game.SaveFile);
     }
 }
