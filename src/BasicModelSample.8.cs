@@ -38,6 +38,7 @@ namespace Sample
 				go_gameover += dt;
 			}
 			TamaUpdate(dt);
+			LockonUpdate(gamePadData, dt);
 			
 			//出現テーブル
 			while( teki_syutsugen < syutsugen_time.Length && stagetime >= syutsugen_time[teki_syutsugen] )
@@ -339,7 +340,7 @@ namespace Sample
 				}
 				if( !mons_show[i] )
 				{
-					mons_lockon[i] = false;
+					LockonDrop(i);
 					continue;
 				}
 				
@@ -400,7 +401,7 @@ namespace Sample
 		private static void Gekiha(int i)
 		{
 			mons_show[i] = false;
-			mons_lockon[i] = false;
+			LockonDrop(i);
 			Bakuhatsu(mons_pos[i]);
 			for( int k = 0; k < 3; k++ )
 			{
@@ -414,6 +415,14 @@ namespace Sample
 			gekitsui++;
 			if( mons_syurui2[i] >= 10000 )
 				ItemDrop(bonus_pos, bonus_muki, bonus_show, mons_pos[i]);
+		}
+		
+		//消えた敵のロックオンは外す
+		private static void LockonDrop(int i)
+		{
+			if( mons_lockon[i] && lockon_laser_time == 0 )
+				lockon_count--;
+			mons_lockon[i] = false;
 		}
 		
 		private static void AddScore(int pts)

@@ -12,6 +12,11 @@ namespace Sample
 		{
 		}
 		
+		//ボスへのダメージ
+		private static void BossDamage(int dmg)
+		{
+		}
+		
 		//ボスにショットが当たれば true
 		private static bool TamaBossHit(Vector3 a0, Vector3 a1)
 		{
