@@ -48,6 +48,7 @@ namespace Sample
 			}
 			
 			MonsUpdate(dt);
+			BossUpdate(dt);
 			ItemUpdate(dt);
 			EffectUpdate(dt);
 			if( muteki_time > 0 )
