@@ -49,6 +49,10 @@ namespace Sample
 			{
 				TitleUpdate(gamePadData);
 			}
+			else if( gameover_screen )
+			{
+				GameoverUpdate(gamePadData);
+			}
 			else if( main_screen )
 			{
 				//開始カメラ
@@ -61,9 +65,23 @@ namespace Sample
 						startcamera = false;
 					}
 				}
+				else if( clear_screen > 0 )
+				{
+					ClearUpdate(gamePadData, dt);
+				}
 				else
 				{
-					PlayUpdate(gamePadData, dt);
+					//ポーズ
+					if( (gamePadData.ButtonsDown & GamePadButtons.Start) != 0 )
+						paused = !paused;
+					if( !paused )
+						PlayUpdate(gamePadData, dt);
+					if( go_gameover >= 0.5f )
+					{
+						main_screen = false;
+						gameover_screen = true;
+						yubi_y = cnntine_count > 0 ? 0 : 1;
+					}
 				}
 			}
 			
