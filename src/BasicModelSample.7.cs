@@ -48,16 +48,7 @@ namespace Sample
 			}
 			
 			//タイトルメニュー
-			if( (gamePadData.ButtonsDown & GamePadButtons.Up) != 0 && yubi_y > 0 )
-			{
-				PlaySe(soundeffect.SE_SELECT);
-				yubi_y--;
-			}
-			if( (gamePadData.ButtonsDown & GamePadButtons.Down) != 0 && yubi_y < 3 )
-			{
-				PlaySe(soundeffect.SE_SELECT);
-				yubi_y++;
-			}
+			YubiMove(gamePadData, 3);
 			if( Kettei(gamePadData) )
 			{
 				PlaySe(soundeffect.SE_ENTER);
@@ -78,18 +69,24 @@ namespace Sample
 			}
 		}
 		
-		private static void OptionUpdate(GamePadData gamePadData)
+		//上下でカーソル移動（0 から max）
+		private static void YubiMove(GamePadData gamePadData, int max)
 		{
 			if( (gamePadData.ButtonsDown & GamePadButtons.Up) != 0 && yubi_y > 0 )
 			{
 				PlaySe(soundeffect.SE_SELECT);
 				yubi_y--;
 			}
-			if( (gamePadData.ButtonsDown & GamePadButtons.Down) != 0 && yubi_y < 2 )
+			if( (gamePadData.ButtonsDown & GamePadButtons.Down) != 0 && yubi_y < max )
 			{
 				PlaySe(soundeffect.SE_SELECT);
 				yubi_y++;
 			}
+		}
+		
+		private static void OptionUpdate(GamePadData gamePadData)
+		{
+			YubiMove(gamePadData, 2);
 			bool left = (gamePadData.ButtonsDown & GamePadButtons.Left) != 0;
 			bool right = (gamePadData.ButtonsDown & GamePadButtons.Right) != 0;
 			//上下操作　ノーマル・リバース

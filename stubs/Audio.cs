@@ -6,23 +6,6 @@ using Sce.PlayStation.Core.Graphics;
 
 namespace Sce.PlayStation.Core.Audio
 {
-    public class Bgm : IDisposable
-    {
-        internal readonly string File;
-        public Bgm(string fileName)
-        {
-            File = fileName;
-            if (!System.IO.File.Exists(Paths.Local(fileName))) throw new FileNotFoundException(fileName);
-        }
-        public BgmPlayer CreatePlayer() { return new BgmPlayer("bgm", File); }
-        public void Dispose() { }
-    }
-
-    public class BgmPlayer : SoundPlayer
-    {
-        internal BgmPlayer(string kind, string file) : base(kind, file) { }
-    }
-
     public class Sound : IDisposable
     {
         internal readonly string File;
@@ -33,6 +16,17 @@ namespace Sce.PlayStation.Core.Audio
         }
         public SoundPlayer CreatePlayer() { return new SoundPlayer("se", File); }
         public void Dispose() { }
+    }
+
+    public class Bgm : Sound
+    {
+        public Bgm(string fileName) : base(fileName) { }
+        public new BgmPlayer CreatePlayer() { return new BgmPlayer(File); }
+    }
+
+    public class BgmPlayer : SoundPlayer
+    {
+        internal BgmPlayer(string file) : base("bgm", file) { }
     }
 
     public class SoundPlayer : IDisposable

@@ -17,8 +17,6 @@ namespace Sce.PlayStation.Core
 
         public float Length() { return (float)Math.Sqrt(X * X + Y * Y + Z * Z); }
 
-        public float Distance(Vector3 v) { return (this - v).Length(); }
-
         /// <summary>Returns the unit vector and also sets this vector to it.</summary>
         public Vector3 Normalize()
         {
@@ -39,7 +37,6 @@ namespace Sce.PlayStation.Core
         public static Vector3 operator -(Vector3 a) { return new Vector3(-a.X, -a.Y, -a.Z); }
         public static Vector3 operator -(Vector3 a, float f) { return new Vector3(a.X - f, a.Y - f, a.Z - f); }
         public static Vector3 operator *(Vector3 a, float f) { return new Vector3(a.X * f, a.Y * f, a.Z * f); }
-        public static Vector3 operator *(float f, Vector3 a) { return a * f; }
         public static Vector3 operator /(Vector3 a, float f) { return new Vector3(a.X / f, a.Y / f, a.Z / f); }
 
         public override string ToString() { return "(" + X + ", " + Y + ", " + Z + ")"; }
