@@ -122,6 +122,10 @@ namespace Sample
 		{
 			HensuSyokika();
 			StageSelect();
+			lockon_count = 0;
+			lockon_laser_time = 0.0f;
+			sel_lockon = false;
+			paused = false;
 			title_screen = false;
 			main_screen = true;
 			startcamera = true;

@@ -71,8 +71,10 @@ public class ClearTests
         Assert.Contains("gotitle.png", screen);
         Game.Frame("Down", "");
         Assert.Equal(1, Game.Get<int>("yubi_y"));
+        Game.Set("lockon_count", 5);
         Game.Frame("Up", "", "Cross", "");
         Assert.False(Game.Get<bool>("gameover_screen"));
+        Assert.Equal(0, Game.Get<int>("lockon_count"));
         Assert.Equal(10, Game.Get<int>("life"));
         Assert.Equal(1, Game.Get<int>("cnntine_count"));
         Assert.Equal(1, Game.Get<int>("stage"));
