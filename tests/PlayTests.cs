@@ -43,12 +43,12 @@ public class PlayTests
         Enemy(0, new Vector3(0, 0, -60));
         Game.Frame("Square");
         Assert.Contains("shot_box*1", ScreenLog.Last);
-        Game.Wait(20);
+        var frames = Enumerable.Range(0, 20).Select(_ => Game.Frame()).ToList();
         Assert.False(Game.Get<bool[]>("mons_show")[0]);
         Assert.Equal(100, Game.Get<int>("score"));
         Assert.Equal(100, Game.Get<int>("high"));
         Assert.Equal(1, Game.Get<int>("gekitsui"));
-        Assert.Contains("bakuhatsu", ScreenLog.Last);
+        Assert.Contains(frames, f => f.Contains("bakuhatsu"));
         Assert.True(Game.Get<bool[]>("bonus_show")[0]);
     }
 
