@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using Xunit;
 
 public class MenuTests
@@ -12,6 +13,19 @@ public class MenuTests
         Game.Frame("Down", "", "Down", "", "Down", "", "Down", "");
         Assert.Equal(3, Game.Get<int>("yubi_y"));
         Assert.Contains("se play /Application/se_select.wav", Game.Out.ToString());
+    }
+
+    [Fact]
+    public void CircleConfirmsWhenTheSystemSaysSo()
+    {
+        System.Environment.SetEnvironmentVariable("GAMEPAD_BUTTON_MEANING", "AcceptCircleButton");
+        try { Game.Start(); }
+        finally { System.Environment.SetEnvironmentVariable("GAMEPAD_BUTTON_MEANING", null); }
+        Assert.Contains(Enumerable.Range(0, 40).Select(_ => Game.Frame()), f => f.Contains("enter_circle.png"));
+        Game.Frame("Down", "", "Cross", "");
+        Assert.False(Game.Get<bool>("best_record_screen"));
+        Game.Frame("Circle", "");
+        Assert.True(Game.Get<bool>("best_record_screen"));
     }
 
     [Fact]
