@@ -27,8 +27,6 @@ namespace Sample
 					}
 					if( boss_lockon_draw > 0 )
 						BossDamage(boss_lockon_draw);
-					for( int i = 0; i < mons_lockon.Length; i++ )
-						mons_lockon[i] = false;
 					lockon_count = 0;
 					boss_lockon = 0;
 					boss_lockon_draw = 0;

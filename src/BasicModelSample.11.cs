@@ -22,9 +22,7 @@ namespace Sample
 				ending_screen = stage == 9;
 				bonus = 0;
 				add_time = 0.0f;
-				paused = false;
 				clear_screen = 2;
-				SaveData();
 				return;
 			}
 			//ボーナス加算
@@ -38,6 +36,7 @@ namespace Sample
 					bonus = now;
 					PlaySe(soundeffect.SE_COUNT);
 				}
+				//記録とハイスコアを保存
 				if( add_time == 2.0f )
 					SaveData();
 				return;
@@ -100,7 +99,6 @@ namespace Sample
 			cnntine_count = 2;
 			add_time = 0.0f;
 			HensuSyokika();
-			paused = false;
 			main_screen = false;
 			gameover_screen = false;
 			title_screen = true;

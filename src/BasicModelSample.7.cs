@@ -125,7 +125,6 @@ namespace Sample
 			lockon_count = 0;
 			lockon_laser_time = 0.0f;
 			sel_lockon = false;
-			paused = false;
 			title_screen = false;
 			main_screen = true;
 			startcamera = true;

@@ -32,7 +32,6 @@ namespace Tutorial.Utility
     public class UnifiedTextureInfo
     {
         public string Name;
-        public float X, Y, Width, Height;
     }
 
     public static class UnifiedTexture
@@ -45,7 +44,7 @@ namespace Tutorial.Utility
             {
                 string[] f = line.Split(' ', StringSplitOptions.RemoveEmptyEntries);
                 if (f.Length < 5 || f[0].StartsWith("#")) continue;
-                dic[f[0]] = new UnifiedTextureInfo { Name = f[0], X = float.Parse(f[1]), Y = float.Parse(f[2]), Width = float.Parse(f[3]), Height = float.Parse(f[4]) };
+                dic[f[0]] = new UnifiedTextureInfo { Name = f[0] };
             }
             return dic;
         }
