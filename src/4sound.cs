@@ -116,11 +116,10 @@ namespace Sample {
         /// <param name="bLoop">ループフラグ</param>
         public void Play(int index, float volume, bool bLoop)
         {
-            // Volume and Loop are assigned after Play starts, so they change the player that is
-            // already sounding.
-            soundPlayer[index].Play();
+            // Volume and Loop are set before Play so the sound starts with these settings.
             soundPlayer[index].Volume = volume;
             soundPlayer[index].Loop = bLoop;
+            soundPlayer[index].Play();
         }
 
         /// <summary>

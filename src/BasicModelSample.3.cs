@@ -802,24 +802,24 @@ namespace Sample
             syojun_pos = new Vector3(0f, 0f, -15f);
             syojun_LR_pos = new Vector3(0f, 0f, 0f);
             // The floor is a 4 by 4 grid of tiles 200 apart. Columns sit at x = 300, 100, -100 and
-            // -300, and rows at z = 150, -50, -250 and -350. The index order does not follow the
+            // -300, and rows at z = 150, -50, -250 and -450. The index order does not follow the
             // grid, so an index cannot be turned into a row or column by arithmetic.
             floor_pos[9] = new Vector3(100f, -4f, 150f);
             floor_pos[0] = new Vector3(100f, -4f, -50f);
             floor_pos[1] = new Vector3(100f, -4f, -250f);
-            floor_pos[2] = new Vector3(100f, -4f, -350f);
+            floor_pos[2] = new Vector3(100f, -4f, -450f);
             floor_pos[10] = new Vector3(300f, -4f, 150f);
             floor_pos[3] = new Vector3(300f, -4f, -50f);
             floor_pos[4] = new Vector3(300f, -4f, -250f);
-            floor_pos[5] = new Vector3(300f, -4f, -350f);
+            floor_pos[5] = new Vector3(300f, -4f, -450f);
             floor_pos[11] = new Vector3(-100f, -4f, 150f);
             floor_pos[6] = new Vector3(-100f, -4f, -50f);
             floor_pos[7] = new Vector3(-100f, -4f, -250f);
-            floor_pos[8] = new Vector3(-100f, -4f, -350f);
+            floor_pos[8] = new Vector3(-100f, -4f, -450f);
             floor_pos[12] = new Vector3(-300f, -4f, 150f);
             floor_pos[13] = new Vector3(-300f, -4f, -50f);
             floor_pos[14] = new Vector3(-300f, -4f, -250f);
-            floor_pos[15] = new Vector3(-300f, -4f, -350f);
+            floor_pos[15] = new Vector3(-300f, -4f, -450f);
             // floor_LR and floor_add_x start at 0 so that the grid sits at the positions set
             // above, with no sideways shift.
             floor_LR = 0;

@@ -2280,7 +2280,7 @@ namespace Sample
                 sub_command[29] = 1;
                 syutsugen_pos[29] = new Vector3(200, 2, 0);
 
-                syutsugen_time[30] = 45.0f;
+                syutsugen_time[30] = 44.0f;
                 syutsugen_mons[30] = 34;
                 sub_command[30] = 1;
                 syutsugen_pos[30] = new Vector3(-200, 2, 0);
@@ -2489,9 +2489,9 @@ namespace Sample
                 scrollspeed = 350.0f; //かなり速く 350.0f
                 //にっこうライン 
 
+                System.Array.Clear(sub_command, 0, sub_command.Length);
                 syutsugen_time[0] = 4.0f;
-                // This stage writes no sub_command entries, so each index keeps the value stored
-                // by whichever stage last wrote it.
+                // This stage writes no sub_command entries, so they are cleared above.
                 syutsugen_mons[0] = 0;
                 // Entries 0 to 2 stack three code-0 entries at x = 0 with y 2, 0, -2. Entries 3 to
                 // 5 at 6.0 and 6 to 8 at 8.0 repeat the column with codes 1 and 0.
@@ -2797,8 +2797,9 @@ namespace Sample
                 scrollspeed = 350.0f; //かなり速く 350.0f
                 //わかばライン
 
+                System.Array.Clear(sub_command, 0, sub_command.Length);
                 syutsugen_time[0] = 4.0f;
-                // No sub_command entries are written in this stage either.
+                // No sub_command entries are written in this stage either; they are cleared above.
                 syutsugen_mons[0] = 12;
                 // Code 12 entries cycle y 2, 0, -2 one time unit apart from 4.0.
                 syutsugen_pos[0] = new Vector3(0, 2, ENEMY_INIT_Z);
