@@ -280,7 +280,8 @@ namespace Sample
 				return;
 			}
 			int syurui = code % 10000;
-			if( GetEnemyModel(syurui) == "" || SetEnemyModel(syurui) == 99 )
+			int xfileno = SetEnemyModel(syurui);
+			if( xfileno == 99 )
 				return;
 			for( int i = 0; i < mons_pos.Length; i++ )
 			{
@@ -292,7 +293,7 @@ namespace Sample
 					mons_pos_bk[i] = syutsugen_pos[n];
 					mons_syurui[i] = syurui;
 					mons_syurui2[i] = code;
-					mons_xfileno[i] = SetEnemyModel(syurui);
+					mons_xfileno[i] = xfileno;
 					mons_moveptn[i] = sub_command[n];
 					mons_speed[i] = scrollspeed * 0.5f;
 					mons_shootingtime[i] = 1.0f + (float)rand.NextDouble() * 2.0f;

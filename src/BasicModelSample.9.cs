@@ -19,8 +19,6 @@ namespace Sample
 			boss_fg = true;
 			boss_show = true;
 			boss_life = 40 + stage * 10;
-			boss_pos = new Vector3(0.0f, 0.0f, -500.0f);
-			boss_rotateY = 0.0f;
 			boss_ptn = 0;
 			boss_movetime = 0.0f;
 			boss_return = false;

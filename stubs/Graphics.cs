@@ -2,7 +2,8 @@
 // each draw call is noted in ScreenLog, and SwapBuffers prints the frame as one text line.
 using System;
 using System.IO;
-using StbImageSharp;
+using System.Linq;
+using Sce.PlayStation.Core.Imaging;
 
 namespace Sce.PlayStation.Core.Graphics
 {
@@ -62,9 +63,9 @@ namespace Sce.PlayStation.Core.Graphics
 
         public Texture2D(string fileName, bool mipmap)
         {
-            ImageResult img = ImageResult.FromMemory(File.ReadAllBytes(Paths.Local(fileName)), ColorComponents.RedGreenBlueAlpha);
-            Width = img.Width;
-            Height = img.Height;
+            ImageSize size = new Image(fileName).Size;
+            Width = size.Width;
+            Height = size.Height;
         }
 
         public void SetPixels(int level, byte[] pixels) { }
@@ -118,12 +119,7 @@ namespace Sce.PlayStation.Core.Graphics
         public static void Present()
         {
             Frame++;
-            var counts = new System.Text.StringBuilder();
-            for (int i = 0; i < models.Count; i++)
-            {
-                if (models.IndexOf(models[i]) != i) continue;
-                counts.Append(' ').Append(models[i]).Append('*').Append(models.FindAll(n => n == models[i]).Count);
-            }
+            string counts = string.Concat(models.GroupBy(n => n).Select(g => " " + g.Key + "*" + g.Count()));
             string body = "| 3d:" + counts + " | arrays " + arrays + " | 2d:" + overlay;
             Last = "frame " + Frame + " " + body;
             if (body != previous) Console.WriteLine(Last);
