@@ -27,8 +27,7 @@ namespace Sample
 			// frameCount is post-incremented, so the test is true only on the very first call.
 			// prevTicks is then seeded with the current tick, which makes the first frame's
 			// elapsed time exactly zero.
-			bool flag = BasicModelSample.frameCount++ == 0;
-			if (flag)
+			if (BasicModelSample.frameCount++ == 0)
 			{
 				BasicModelSample.prevTicks = _tick;
 			}
@@ -42,18 +41,15 @@ namespace Sample
 			Matrix4 viewMatrix = default(Matrix4);
 			// On the title screen the camera looks at a point 0.3 up and is tilted by a fixed
 			// -45/-45/45 degree rotation, so the dragon is shown at a slanted angle.
-			bool title_screen = BasicModelSample.title_screen;
-			if (title_screen)
+			if (BasicModelSample.title_screen)
 			{
 				viewMatrix = (Matrix4.LookAt(new Vector3(-1.5f, 0.3f, -2f), new Vector3(0f, 0.3f, 1.5f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationXyz(FMath.Radians(-45f), FMath.Radians(-45f), FMath.Radians(45f)));
 			}
 			// The game-over screen reuses the in-play camera, so the scene stays framed the same
 			// way behind the overlay.
-			bool main_screen = BasicModelSample.main_screen || BasicModelSample.gameover_screen;
-			if (main_screen)
+			if (BasicModelSample.main_screen || BasicModelSample.gameover_screen)
 			{
-				bool startcamera = BasicModelSample.startcamera;
-				if (startcamera)
+				if (BasicModelSample.startcamera)
 				{
 					// Opening camera sweep driven by startcameratime. At 0 the eye sits at y = -9
 					// and rises 1 unit per 20 units of time. The X and Z tilts unwind by 1 degree
@@ -65,15 +61,13 @@ namespace Sample
 					// The default chase view is used only while both shoulder timers are exactly
 					// zero. It looks from (0, 0, wyv_cam_dist) at the origin, is pitched by
 					// cameraArc, and is rolled by half the model's Z rotation.
-					bool flag2 = BasicModelSample.RB_time == 0f && BasicModelSample.LB_time == 0f;
-					if (flag2)
+					if (BasicModelSample.RB_time == 0f && BasicModelSample.LB_time == 0f)
 					{
 						viewMatrix = (Matrix4.LookAt(new Vector3(0f, 0f, BasicModelSample.wyv_cam_dist), new Vector3(0f, 0f, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationX(FMath.Radians(-BasicModelSample.cameraArc)) * Matrix4.RotationZ(-BasicModelSample.model_rotate_z / 2f));
 					}
 					// These four checks are separate ifs, not else-ifs, so a later one overwrites
 					// an earlier one. If RB_time and LB_time are both positive, the LB view wins.
-					bool flag3 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-					if (flag3)
+					if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 					{
 						// RB side view, blended by RB_time. At 0 the eye is at (0, 0,
 						// wyv_cam_dist). At 1 the eye is at model_pos + (-(wyv_cam_dist - 4), 1,
@@ -81,23 +75,20 @@ namespace Sample
 						// The roll uses half of cameraArc_LR.
 						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * BasicModelSample.RB_time + new Vector3(-BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.RB_time, BasicModelSample.wyv_cam_dist - BasicModelSample.RB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * BasicModelSample.RB_time + new Vector3(BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.RB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationZ(FMath.Radians(-BasicModelSample.cameraArc_LR * 0.5f)));
 					}
-					bool flag4 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-					if (flag4)
+					if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 					{
 						// RB return path. Here the blend runs the other way: at RB_time = 1 the
 						// eye lands on the default (0, 0, wyv_cam_dist), and at 0 it sits beside
 						// the model at +(wyv_cam_dist - 4, 1, 0).
 						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * (1f - BasicModelSample.RB_time) + new Vector3(BasicModelSample.wyv_cam_dist - 4f - BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.RB_time, BasicModelSample.RB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * (1f - BasicModelSample.RB_time) + new Vector3(-(BasicModelSample.wyv_cam_dist - 4f) + BasicModelSample.RB_time * (BasicModelSample.wyv_cam_dist - 4f), 1f - BasicModelSample.RB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationX(FMath.Radians(-BasicModelSample.cameraArc)));
 					}
-					bool flag5 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-					if (flag5)
+					if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 					{
 						// LB side view. It mirrors the RB view in X, so at LB_time = 1 the camera
 						// faces -X, and the roll sign is flipped.
 						viewMatrix = (Matrix4.LookAt(BasicModelSample.model_pos * BasicModelSample.LB_time + new Vector3(BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.LB_time, BasicModelSample.wyv_cam_dist - BasicModelSample.LB_time * BasicModelSample.wyv_cam_dist), BasicModelSample.model_pos * BasicModelSample.LB_time + new Vector3(-BasicModelSample.LB_time * (BasicModelSample.wyv_cam_dist - 4f), BasicModelSample.LB_time, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationZ(FMath.Radians(BasicModelSample.cameraArc_LR * 0.5f)));
 					}
-					bool flag6 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-					if (flag6)
+					if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 					{
 						// LB return path. It mirrors the RB return: it ends on the default eye at
 						// LB_time = 1 and sits beside the model on the -X side at 0.
@@ -111,29 +102,25 @@ namespace Sample
 			Vector3 lightDirection = default(Vector3);
 			Vector3 lightDiffuse0 = default(Vector3);
 			Vector3 lightDiffuse = default(Vector3);
-			bool title_screen2 = BasicModelSample.title_screen;
-			if (title_screen2)
+			if (BasicModelSample.title_screen)
 			{
 				lightDirection0 = new Vector3(1f, -1f, 0.75f).Normalize();
 				lightDirection = new Vector3(-1f, -1f, 0.75f).Normalize();
 				lightDiffuse0 = new Vector3(0.7f, 0.7f, 0.7f);
 				lightDiffuse = new Vector3(0.4f, 0.4f, 0.4f);
 			}
-			bool main_screen2 = BasicModelSample.main_screen;
-			if (main_screen2)
+			if (BasicModelSample.main_screen)
 			{
 				// The light directions turn with the side views so the dragon stays lit from the
 				// camera's side. The diffuse strengths do not depend on the view.
-				bool flag7 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-				if (flag7)
+				if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 				{
 					lightDirection0 = new Vector3(0.75f, -1f, 1f).Normalize();
 					lightDirection = new Vector3(0.75f, -1f, -1f).Normalize();
 				}
 				else
 				{
-					bool flag8 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-					if (flag8)
+					if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 					{
 						lightDirection0 = new Vector3(-0.75f, -1f, 1f).Normalize();
 						lightDirection = new Vector3(-0.75f, -1f, -1f).Normalize();
@@ -150,10 +137,9 @@ namespace Sample
 			// Red damage flash. While dmg_time is strictly between 0 and CameraZoomSpeed, both the
 			// ambient and the fog turn dark red. At exactly 0, or once dmg_time reaches that
 			// bound, the normal grey values return.
-			bool flag9 = BasicModelSample.dmg_time > 0f && BasicModelSample.dmg_time < BasicModelSample.CameraZoomSpeed;
 			Vector3 lightAmbient;
 			Vector3 fogColor;
-			if (flag9)
+			if (BasicModelSample.dmg_time > 0f && BasicModelSample.dmg_time < BasicModelSample.CameraZoomSpeed)
 			{
 				lightAmbient = new Vector3(0.6f, 0f, 0f);
 				fogColor = new Vector3(0.6f, 0f, 0f);
@@ -203,19 +189,16 @@ namespace Sample
 			Matrix4 worldmatrix = Matrix4.Translation(new Vector3(0f, 0f, 0f));
 			// now_loading counts up to 100. Nothing in the 3D scene, except the dragon and walls
 			// gated elsewhere, is drawn until it reaches exactly 100.
-			bool flag10 = BasicModelSample.now_loading == 100;
-			if (flag10)
+			if (BasicModelSample.now_loading == 100)
 			{
-				bool title_screen3 = BasicModelSample.title_screen;
-				if (title_screen3)
+				if (BasicModelSample.title_screen)
 				{
 					// This rotation is applied only on the title screen, where the sky is not
 					// drawn, so it has no visible effect there. Elsewhere the sky is drawn at the
 					// identity transform.
 					worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation));
 				}
-				bool flag11 = !BasicModelSample.title_screen;
-				if (flag11)
+				if (!BasicModelSample.title_screen)
 				{
 					BasicModelSample.sky.SetWorldMatrix(ref worldmatrix);
 					BasicModelSample.sky.Update();
@@ -224,20 +207,17 @@ namespace Sample
 				// Lasers and aim markers are drawn only during active play. They are hidden on
 				// game-over, once go_gameover reaches 0.5, and while any menu or manual page is
 				// open.
-				bool flag12 = BasicModelSample.main_screen && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
-				if (flag12)
+				if (BasicModelSample.main_screen && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 				{
 					// A lock-on volley is visible only while lockon_laser_time is in the open
 					// range (0, 0.5). Outside that window nothing is written to vertexs and the
 					// draw below covers zero vertices.
-					bool flag13 = BasicModelSample.lockon_laser_time > 0f && BasicModelSample.lockon_laser_time < 0.5f;
-					if (flag13)
+					if (BasicModelSample.lockon_laser_time > 0f && BasicModelSample.lockon_laser_time < 0.5f)
 					{
 						// laser_count is rebuilt from zero every frame. It is both the slot index
 						// into vertexs and the number of lasers drawn.
 						BasicModelSample.laser_count = 0;
-						bool flag14 = BasicModelSample.boss_lockon_draw > 0;
-						if (flag14)
+						if (BasicModelSample.boss_lockon_draw > 0)
 						{
 							float mZ = 0f;
 							float mY = 0f;
@@ -249,205 +229,163 @@ namespace Sample
 							for (int k = 0; k < BasicModelSample.boss_lockon_draw; k++)
 							{
 								Vector2 boss_pos = new Vector2(0f, 0f);
-								bool flag15 = BasicModelSample.boss_lockon_draw == 2;
-								if (flag15)
+								if (BasicModelSample.boss_lockon_draw == 2)
 								{
-									bool flag16 = k == 0;
-									if (flag16)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, 0f);
 									}
-									bool flag17 = k == 1;
-									if (flag17)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, 0f);
 									}
 								}
-								bool flag18 = BasicModelSample.boss_lockon_draw == 3;
-								if (flag18)
+								if (BasicModelSample.boss_lockon_draw == 3)
 								{
-									bool flag19 = k == 0;
-									if (flag19)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag20 = k == 1;
-									if (flag20)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag21 = k == 2;
-									if (flag21)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(0f, 1f);
 									}
 								}
-								bool flag22 = BasicModelSample.boss_lockon_draw == 4;
-								if (flag22)
+								if (BasicModelSample.boss_lockon_draw == 4)
 								{
-									bool flag23 = k == 0;
-									if (flag23)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag24 = k == 1;
-									if (flag24)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag25 = k == 2;
-									if (flag25)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(-2f, 2f);
 									}
-									bool flag26 = k == 3;
-									if (flag26)
+									if (k == 3)
 									{
 										boss_pos = new Vector2(2f, 2f);
 									}
 								}
-								bool flag27 = BasicModelSample.boss_lockon_draw == 5;
-								if (flag27)
+								if (BasicModelSample.boss_lockon_draw == 5)
 								{
-									bool flag28 = k == 0;
-									if (flag28)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag29 = k == 1;
-									if (flag29)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag30 = k == 2;
-									if (flag30)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(-2f, 2f);
 									}
-									bool flag31 = k == 3;
-									if (flag31)
+									if (k == 3)
 									{
 										boss_pos = new Vector2(2f, 2f);
 									}
-									bool flag32 = k == 4;
-									if (flag32)
+									if (k == 4)
 									{
 										boss_pos = new Vector2(0f, 0f);
 									}
 								}
-								bool flag33 = BasicModelSample.boss_lockon_draw == 6;
-								if (flag33)
+								if (BasicModelSample.boss_lockon_draw == 6)
 								{
-									bool flag34 = k == 0;
-									if (flag34)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag35 = k == 1;
-									if (flag35)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag36 = k == 2;
-									if (flag36)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(0f, -2f);
 									}
-									bool flag37 = k == 3;
-									if (flag37)
+									if (k == 3)
 									{
 										boss_pos = new Vector2(-2f, 2f);
 									}
-									bool flag38 = k == 4;
-									if (flag38)
+									if (k == 4)
 									{
 										boss_pos = new Vector2(2f, 2f);
 									}
-									bool flag39 = k == 5;
-									if (flag39)
+									if (k == 5)
 									{
 										boss_pos = new Vector2(0f, 2f);
 									}
 								}
-								bool flag40 = BasicModelSample.boss_lockon_draw == 7;
-								if (flag40)
+								if (BasicModelSample.boss_lockon_draw == 7)
 								{
-									bool flag41 = k == 0;
-									if (flag41)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag42 = k == 1;
-									if (flag42)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag43 = k == 2;
-									if (flag43)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(0f, -2f);
 									}
-									bool flag44 = k == 3;
-									if (flag44)
+									if (k == 3)
 									{
 										boss_pos = new Vector2(-2f, 2f);
 									}
-									bool flag45 = k == 4;
-									if (flag45)
+									if (k == 4)
 									{
 										boss_pos = new Vector2(2f, 2f);
 									}
-									bool flag46 = k == 5;
-									if (flag46)
+									if (k == 5)
 									{
 										boss_pos = new Vector2(0f, 2f);
 									}
-									bool flag47 = k == 6;
-									if (flag47)
+									if (k == 6)
 									{
 										boss_pos = new Vector2(0f, 0f);
 									}
 								}
-								bool flag48 = BasicModelSample.boss_lockon_draw == 8;
-								if (flag48)
+								if (BasicModelSample.boss_lockon_draw == 8)
 								{
-									bool flag49 = k == 0;
-									if (flag49)
+									if (k == 0)
 									{
 										boss_pos = new Vector2(-2f, -2f);
 									}
-									bool flag50 = k == 1;
-									if (flag50)
+									if (k == 1)
 									{
 										boss_pos = new Vector2(2f, -2f);
 									}
-									bool flag51 = k == 2;
-									if (flag51)
+									if (k == 2)
 									{
 										boss_pos = new Vector2(0f, -2f);
 									}
-									bool flag52 = k == 3;
-									if (flag52)
+									if (k == 3)
 									{
 										boss_pos = new Vector2(-2f, 2f);
 									}
-									bool flag53 = k == 4;
-									if (flag53)
+									if (k == 4)
 									{
 										boss_pos = new Vector2(2f, 2f);
 									}
-									bool flag54 = k == 5;
-									if (flag54)
+									if (k == 5)
 									{
 										boss_pos = new Vector2(0f, 2f);
 									}
-									bool flag55 = k == 6;
-									if (flag55)
+									if (k == 6)
 									{
 										boss_pos = new Vector2(-2f, 0f);
 									}
-									bool flag56 = k == 7;
-									if (flag56)
+									if (k == 7)
 									{
 										boss_pos = new Vector2(2f, 0f);
 									}
@@ -461,16 +399,14 @@ namespace Sample
 								// added to X. The names are therefore swapped relative to the axis
 								// each one moves, so the spread stays across the screen in every
 								// view.
-								bool flag57 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-								if (flag57)
+								if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 								{
 									mZ = 0f;
 									mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
 								}
 								else
 								{
-									bool flag58 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-									if (flag58)
+									if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 									{
 										mZ = 0f;
 										mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
@@ -490,8 +426,7 @@ namespace Sample
 								// together from the model toward the target at 2/3 of the distance
 								// per unit of time. For example, at t = 0.15 they are 10% of the
 								// way there.
-								bool flag59 = (double)BasicModelSample.lockon_laser_time < 0.16666f;
-								if (flag59)
+								if ((double)BasicModelSample.lockon_laser_time < 0.16666f)
 								{
 									boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
 									lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -504,8 +439,7 @@ namespace Sample
 									// formula, while lockon_pos and lockon_pos0 are measured from
 									// lockon_posms toward the target point, using half of the
 									// offset.
-									bool flag60 = (double)BasicModelSample.lockon_laser_time < 0.33332f;
-									if (flag60)
+									if ((double)BasicModelSample.lockon_laser_time < 0.33332f)
 									{
 										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -529,14 +463,13 @@ namespace Sample
 								// Lasers leave from a point 0.6 above the dragon's origin rather
 								// than from its feet.
 								Vector3 eyepos = BasicModelSample.model_pos + new Vector3(0f, 0.6f, 0f);
-								bool flag61 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
 								// Each laser takes 42 vertices of 3 floats, so slot n starts at
 								// float n * 126. The layout is 18 vertices (6 triangles) of a
 								// strip 0.4 wide across Z, then 18 vertices of a strip across Y,
 								// then 6 cap vertices around lockon_pos0. Together they chain
 								// eyepos → lockon_posms → lockon_pos → lockon_pos0, with the two
 								// strips crossed.
-								if (flag61)
+								if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 								{
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -668,8 +601,7 @@ namespace Sample
 									// so the next laser starts in the next slot.
 									BasicModelSample.laser_count++;
 								}
-								bool flag62 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag62)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -802,11 +734,9 @@ namespace Sample
 								// The chase-view variant runs only when neither side view is
 								// active. It widens the first strip and the cap across X instead
 								// of Z, because that is the axis facing the camera in this view.
-								bool flag63 = !(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return;
-								if (flag63)
+								if (!(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return)
 								{
-									bool flag64 = !(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return;
-									if (flag64)
+									if (!(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return)
 									{
 										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X + 0.2f;
 										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -944,8 +874,7 @@ namespace Sample
 						// for every laser written this frame.
 						for (int i = 0; i < BasicModelSample.mons_pos.Length; i++)
 						{
-							bool flag65 = BasicModelSample.mons_show[i] && BasicModelSample.mons_lockon[i] && BasicModelSample.laser_count < 8;
-							if (flag65)
+							if (BasicModelSample.mons_show[i] && BasicModelSample.mons_lockon[i] && BasicModelSample.laser_count < 8)
 							{
 								float mX = 0f;
 								float mY = 0f;
@@ -956,12 +885,10 @@ namespace Sample
 								// at the monster's centre.
 								for (int j = 0; j < 8; j++)
 								{
-									bool flag66 = BasicModelSample.lockon_laser_monsno[j] == i;
-									if (flag66)
+									if (BasicModelSample.lockon_laser_monsno[j] == i)
 									{
 										mY = BasicModelSample.lockon_laser_hosei[j];
-										bool flag67 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-										if (flag67)
+										if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 										{
 											// Unlike the boss block, here the side views put
 											// lockon_laser_hosei2 into mZ. The result is used
@@ -973,8 +900,7 @@ namespace Sample
 										}
 										else
 										{
-											bool flag68 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-											if (flag68)
+											if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 											{
 												mX = 0f;
 												mZ = BasicModelSample.lockon_laser_hosei2[j];
@@ -991,8 +917,7 @@ namespace Sample
 								Vector3 lockon_pos0;
 								Vector3 lockon_pos;
 								Vector3 lockon_posms;
-								bool flag69 = (double)BasicModelSample.lockon_laser_time < 0.16666f;
-								if (flag69)
+								if ((double)BasicModelSample.lockon_laser_time < 0.16666f)
 								{
 									mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
 									lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -1001,8 +926,7 @@ namespace Sample
 								}
 								else
 								{
-									bool flag70 = (double)BasicModelSample.lockon_laser_time < 0.33332f;
-									if (flag70)
+									if ((double)BasicModelSample.lockon_laser_time < 0.33332f)
 									{
 										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -1025,8 +949,7 @@ namespace Sample
 									}
 								}
 								Vector3 eyepos = BasicModelSample.model_pos + new Vector3(0f, 0.6f, 0f);
-								bool flag71 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-								if (flag71)
+								if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 								{
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -1156,8 +1079,7 @@ namespace Sample
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
 									BasicModelSample.laser_count++;
 								}
-								bool flag72 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag72)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X;
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -1287,11 +1209,9 @@ namespace Sample
 									BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 125] = lockon_pos0.Z - 0.2f;
 									BasicModelSample.laser_count++;
 								}
-								bool flag73 = !(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return;
-								if (flag73)
+								if (!(BasicModelSample.RB_time > 0f) || BasicModelSample.center_return)
 								{
-									bool flag74 = !(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return;
-									if (flag74)
+									if (!(BasicModelSample.LB_time > 0f) || BasicModelSample.center_return)
 									{
 										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3] = lockon_posms.X + 0.2f;
 										BasicModelSample.vertexs[BasicModelSample.laser_count * 42 * 3 + 1] = lockon_posms.Y;
@@ -1427,8 +1347,7 @@ namespace Sample
 						// The buffer is uploaded only when at least one laser was built. With zero
 						// lasers, the DrawArrays below draws nothing from whatever the buffer held
 						// before.
-						bool flag75 = BasicModelSample.laser_count > 0;
-						if (flag75)
+						if (BasicModelSample.laser_count > 0)
 						{
 							BasicModelSample.vertexBuffer.SetVertices(0, BasicModelSample.vertexs);
 						}
@@ -1454,8 +1373,7 @@ namespace Sample
 					// The aim marker is drawn three times at 1.5, 2 and 2.5 units along the
 					// direction from the dragon to the aim point, giving a short dotted sight
 					// line.
-					bool flag76 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-					if (flag76)
+					if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 					{
 						// In the RB side view the aim point is placed wyv_cam_dist to the +X side,
 						// and the markers are turned 90 degrees to face the camera. syojun_LR_pos
@@ -1478,8 +1396,7 @@ namespace Sample
 					}
 					else
 					{
-						bool flag77 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-						if (flag77)
+						if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 						{
 							// In the LB view the aim point is on the -X side and the markers are
 							// turned 270 degrees.
@@ -1525,18 +1442,15 @@ namespace Sample
 			}
 			// Fog is on from here for the dragon, floor, enemies, effects and walls.
 			parameters.Enable(BasicEnableMode.Fog, true);
-			bool flag78 = BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen;
-			if (flag78)
+			if (BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen)
 			{
 				worldmatrix = Matrix4.Translation(new Vector3(0f, -30f, -400f));
 			}
-			bool flag79 = BasicModelSample.now_loading == 100 && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
-			if (flag79)
+			if (BasicModelSample.now_loading == 100 && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 			{
 				// In the side views the dragon is drawn at its position with no rotation. Its
 				// roll, yaw and pitch apply only in the chase view.
-				bool flag80 = (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return) || (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return);
-				if (flag80)
+				if ((BasicModelSample.RB_time > 0f && !BasicModelSample.center_return) || (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return))
 				{
 					worldmatrix = Matrix4.Translation(BasicModelSample.model_pos);
 				}
@@ -1549,25 +1463,21 @@ namespace Sample
 				// Motion 1 is for the RB view, 2 for LB, and 0 otherwise. The motion is switched
 				// only when it differs from the current one, because setting it every frame would
 				// restart the animation from time 0.
-				bool flag81 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 1;
-				if (flag81)
+				if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 1)
 				{
 					BasicModelSample.model.SetCurrentMotion(1, 0f);
 				}
 				else
 				{
-					bool flag82 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 2;
-					if (flag82)
+					if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return && BasicModelSample.model.CurrentMotion != 2)
 					{
 						BasicModelSample.model.SetCurrentMotion(2, 0f);
 					}
 					else
 					{
-						bool flag83 = (BasicModelSample.RB_time <= 0f || BasicModelSample.center_return) && (BasicModelSample.LB_time <= 0f || BasicModelSample.center_return);
-						if (flag83)
+						if ((BasicModelSample.RB_time <= 0f || BasicModelSample.center_return) && (BasicModelSample.LB_time <= 0f || BasicModelSample.center_return))
 						{
-							bool flag84 = BasicModelSample.model.CurrentMotion != 0;
-							if (flag84)
+							if (BasicModelSample.model.CurrentMotion != 0)
 							{
 								BasicModelSample.model.SetCurrentMotion(0, 0f);
 							}
@@ -1581,15 +1491,13 @@ namespace Sample
 				BasicModelSample.model.Update();
 				BasicModelSample.model.Draw(BasicModelSample.graphics, BasicModelSample.program);
 			}
-			bool flag85 = BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen;
-			if (flag85)
+			if (BasicModelSample.now_loading == 100 && !BasicModelSample.title_screen)
 			{
 				// The 16 floor tiles form four rows of four, 200 units apart in Z. The rows are
 				// {6,0,3,13}, {7,1,4,14}, {8,2,5,15} and {11,9,10,12}. Tiles 0, 1, 2 and 9 stand
 				// for the rows. Whichever of them has the largest Z sets the other three rows at
 				// 200, 400 and 600 behind it, so the rows keep even spacing as the floor scrolls.
-				bool flag86 = BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[2].Z;
-				if (flag86)
+				if (BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[9].Z > BasicModelSample.floor_pos[2].Z)
 				{
 					BasicModelSample.floor_pos[6].Z = BasicModelSample.floor_pos[9].Z - 200f;
 					BasicModelSample.floor_pos[0].Z = BasicModelSample.floor_pos[9].Z - 200f;
@@ -1607,8 +1515,7 @@ namespace Sample
 				// Same re-spacing with tile 0's row in front: the next rows are the 1, 2 and 9
 				// rows. The row order is cyclic (9 → 0 → 1 → 2 → 9), so the row behind the last
 				// one wraps to the first.
-				bool flag87 = BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[9].Z;
-				if (flag87)
+				if (BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[1].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[0].Z > BasicModelSample.floor_pos[9].Z)
 				{
 					BasicModelSample.floor_pos[7].Z = BasicModelSample.floor_pos[0].Z - 200f;
 					BasicModelSample.floor_pos[1].Z = BasicModelSample.floor_pos[0].Z - 200f;
@@ -1623,8 +1530,7 @@ namespace Sample
 					BasicModelSample.floor_pos[10].Z = BasicModelSample.floor_pos[0].Z - 600f;
 					BasicModelSample.floor_pos[12].Z = BasicModelSample.floor_pos[0].Z - 600f;
 				}
-				bool flag88 = BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[0].Z;
-				if (flag88)
+				if (BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[2].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[1].Z > BasicModelSample.floor_pos[0].Z)
 				{
 					BasicModelSample.floor_pos[8].Z = BasicModelSample.floor_pos[1].Z - 200f;
 					BasicModelSample.floor_pos[2].Z = BasicModelSample.floor_pos[1].Z - 200f;
@@ -1639,8 +1545,7 @@ namespace Sample
 					BasicModelSample.floor_pos[3].Z = BasicModelSample.floor_pos[1].Z - 600f;
 					BasicModelSample.floor_pos[13].Z = BasicModelSample.floor_pos[1].Z - 600f;
 				}
-				bool flag89 = BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[1].Z;
-				if (flag89)
+				if (BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[9].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[0].Z && BasicModelSample.floor_pos[2].Z > BasicModelSample.floor_pos[1].Z)
 				{
 					BasicModelSample.floor_pos[11].Z = BasicModelSample.floor_pos[2].Z - 200f;
 					BasicModelSample.floor_pos[9].Z = BasicModelSample.floor_pos[2].Z - 200f;
@@ -1659,8 +1564,7 @@ namespace Sample
 				// {13,14,15,12}, 200 apart. The column with the smallest X, judged by tiles 6, 0,
 				// 3 and 13, places the others at +200, +400 and +600. The column order is cyclic:
 				// 6 → 0 → 3 → 13 → 6.
-				bool flag90 = BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[13].X;
-				if (flag90)
+				if (BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[6].X < BasicModelSample.floor_pos[13].X)
 				{
 					BasicModelSample.floor_pos[0].X = BasicModelSample.floor_pos[6].X + 200f;
 					BasicModelSample.floor_pos[1].X = BasicModelSample.floor_pos[6].X + 200f;
@@ -1675,8 +1579,7 @@ namespace Sample
 					BasicModelSample.floor_pos[14].X = BasicModelSample.floor_pos[6].X + 600f;
 					BasicModelSample.floor_pos[15].X = BasicModelSample.floor_pos[6].X + 600f;
 				}
-				bool flag91 = BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[13].X;
-				if (flag91)
+				if (BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[3].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[0].X < BasicModelSample.floor_pos[13].X)
 				{
 					BasicModelSample.floor_pos[3].X = BasicModelSample.floor_pos[0].X + 200f;
 					BasicModelSample.floor_pos[4].X = BasicModelSample.floor_pos[0].X + 200f;
@@ -1691,8 +1594,7 @@ namespace Sample
 					BasicModelSample.floor_pos[8].X = BasicModelSample.floor_pos[0].X + 600f;
 					BasicModelSample.floor_pos[11].X = BasicModelSample.floor_pos[0].X + 600f;
 				}
-				bool flag92 = BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[3].X;
-				if (flag92)
+				if (BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[13].X < BasicModelSample.floor_pos[3].X)
 				{
 					BasicModelSample.floor_pos[6].X = BasicModelSample.floor_pos[13].X + 200f;
 					BasicModelSample.floor_pos[7].X = BasicModelSample.floor_pos[13].X + 200f;
@@ -1707,8 +1609,7 @@ namespace Sample
 					BasicModelSample.floor_pos[5].X = BasicModelSample.floor_pos[13].X + 600f;
 					BasicModelSample.floor_pos[10].X = BasicModelSample.floor_pos[13].X + 600f;
 				}
-				bool flag93 = BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[13].X;
-				if (flag93)
+				if (BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[6].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[0].X && BasicModelSample.floor_pos[3].X < BasicModelSample.floor_pos[13].X)
 				{
 					BasicModelSample.floor_pos[12].X = BasicModelSample.floor_pos[3].X + 200f;
 					BasicModelSample.floor_pos[13].X = BasicModelSample.floor_pos[3].X + 200f;
@@ -1732,19 +1633,15 @@ namespace Sample
 					BasicModelSample.floor.Draw(BasicModelSample.graphics, BasicModelSample.program);
 				}
 			}
-			bool flag97 = BasicModelSample.main_screen;
-			if (flag97)
+			if (BasicModelSample.main_screen)
 			{
 				for (int i = 0; i < BasicModelSample.mons_pos.Length; i++)
 				{
-					bool flag98 = BasicModelSample.mons_show[i];
-					if (flag98)
+					if (BasicModelSample.mons_show[i])
 					{
-						bool flag99 = BasicModelSample.mons_lockon[i];
-						if (flag99)
+						if (BasicModelSample.mons_lockon[i])
 						{
-							bool flag100 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-							if (flag100)
+							if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.mons_pos[i] + new Vector3(-1.5f, 0f, 0f)) * Matrix4.RotationY(FMath.Radians(90f)));
 								// The lock-on marker grows with distance along the view axis so it
@@ -1758,8 +1655,7 @@ namespace Sample
 							}
 							else
 							{
-								bool flag101 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag101)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.mons_pos[i] + new Vector3(1.5f, 0f, 0f)) * Matrix4.RotationY(FMath.Radians(270f)));
 									worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X - BasicModelSample.mons_pos[i].X) * 0.105f, 1f + (BasicModelSample.model_pos.X - BasicModelSample.mons_pos[i].X) * 0.105f, 1f));
@@ -1792,18 +1688,15 @@ namespace Sample
 			{
 				for (int i = 0; i < BasicModelSample.life_pos.Length; i++)
 				{
-					bool flag102 = BasicModelSample.show_life[i];
-					if (flag102)
+					if (BasicModelSample.show_life[i])
 					{
-						bool flag103 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag103)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
 						}
 						else
 						{
-							bool flag104 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag104)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								// Pickups turn to face the camera. On the RB return path the angle
 								// runs from 270 at RB_time = 0 to 180 at RB_time = 1. On the LB
@@ -1812,15 +1705,13 @@ namespace Sample
 							}
 							else
 							{
-								bool flag105 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag105)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
 								}
 								else
 								{
-									bool flag106 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag106)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.life_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
 									}
@@ -1838,32 +1729,27 @@ namespace Sample
 				}
 				for (int i = 0; i < BasicModelSample.bonus_pos.Length; i++)
 				{
-					bool flag107 = BasicModelSample.bonus_show[i];
-					if (flag107)
+					if (BasicModelSample.bonus_show[i])
 					{
-						bool flag108 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag108)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
 						}
 						else
 						{
-							bool flag109 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag109)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.RB_time)));
 							}
 							else
 							{
-								bool flag110 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag110)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
 								}
 								else
 								{
-									bool flag111 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag111)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.bonus_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
 									}
@@ -1881,32 +1767,27 @@ namespace Sample
 				}
 				for (int i = 0; i < BasicModelSample.powerup_pos.Length; i++)
 				{
-					bool flag112 = BasicModelSample.powerup_show[i];
-					if (flag112)
+					if (BasicModelSample.powerup_show[i])
 					{
-						bool flag113 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag113)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(90f)));
 						}
 						else
 						{
-							bool flag114 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag114)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.RB_time)));
 							}
 							else
 							{
-								bool flag115 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag115)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(270f)));
 								}
 								else
 								{
-									bool flag116 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag116)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.powerup_pos[i]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.LB_time)));
 									}
@@ -1924,220 +1805,175 @@ namespace Sample
 				}
 				// Boss lock-on markers use the same point layout as the boss lasers above. The two
 				// switch tables must stay identical or the markers and beams will split apart.
-				bool boss_show = BasicModelSample.boss_show;
-				if (boss_show)
+				if (BasicModelSample.boss_show)
 				{
-					bool flag117 = BasicModelSample.boss_lockon_draw > 0;
-					if (flag117)
+					if (BasicModelSample.boss_lockon_draw > 0)
 					{
 						for (int j = 0; j < BasicModelSample.boss_lockon_draw; j++)
 						{
 							Vector2 boss_pos = new Vector2(0f, 0f);
-							bool flag118 = BasicModelSample.boss_lockon_draw == 2;
-							if (flag118)
+							if (BasicModelSample.boss_lockon_draw == 2)
 							{
-								bool flag119 = j == 0;
-								if (flag119)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, 0f);
 								}
-								bool flag120 = j == 1;
-								if (flag120)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, 0f);
 								}
 							}
-							bool flag121 = BasicModelSample.boss_lockon_draw == 3;
-							if (flag121)
+							if (BasicModelSample.boss_lockon_draw == 3)
 							{
-								bool flag122 = j == 0;
-								if (flag122)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag123 = j == 1;
-								if (flag123)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag124 = j == 2;
-								if (flag124)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(0f, 1f);
 								}
 							}
-							bool flag125 = BasicModelSample.boss_lockon_draw == 4;
-							if (flag125)
+							if (BasicModelSample.boss_lockon_draw == 4)
 							{
-								bool flag126 = j == 0;
-								if (flag126)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag127 = j == 1;
-								if (flag127)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag128 = j == 2;
-								if (flag128)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(-2f, 2f);
 								}
-								bool flag129 = j == 3;
-								if (flag129)
+								if (j == 3)
 								{
 									boss_pos = new Vector2(2f, 2f);
 								}
 							}
-							bool flag130 = BasicModelSample.boss_lockon_draw == 5;
-							if (flag130)
+							if (BasicModelSample.boss_lockon_draw == 5)
 							{
-								bool flag131 = j == 0;
-								if (flag131)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag132 = j == 1;
-								if (flag132)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag133 = j == 2;
-								if (flag133)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(-2f, 2f);
 								}
-								bool flag134 = j == 3;
-								if (flag134)
+								if (j == 3)
 								{
 									boss_pos = new Vector2(2f, 2f);
 								}
-								bool flag135 = j == 4;
-								if (flag135)
+								if (j == 4)
 								{
 									boss_pos = new Vector2(0f, 0f);
 								}
 							}
-							bool flag136 = BasicModelSample.boss_lockon_draw == 6;
-							if (flag136)
+							if (BasicModelSample.boss_lockon_draw == 6)
 							{
-								bool flag137 = j == 0;
-								if (flag137)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag138 = j == 1;
-								if (flag138)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag139 = j == 2;
-								if (flag139)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(0f, -2f);
 								}
-								bool flag140 = j == 3;
-								if (flag140)
+								if (j == 3)
 								{
 									boss_pos = new Vector2(-2f, 2f);
 								}
-								bool flag141 = j == 4;
-								if (flag141)
+								if (j == 4)
 								{
 									boss_pos = new Vector2(2f, 2f);
 								}
-								bool flag142 = j == 5;
-								if (flag142)
+								if (j == 5)
 								{
 									boss_pos = new Vector2(0f, 2f);
 								}
 							}
-							bool flag143 = BasicModelSample.boss_lockon_draw == 7;
-							if (flag143)
+							if (BasicModelSample.boss_lockon_draw == 7)
 							{
-								bool flag144 = j == 0;
-								if (flag144)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag145 = j == 1;
-								if (flag145)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag146 = j == 2;
-								if (flag146)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(0f, -2f);
 								}
-								bool flag147 = j == 3;
-								if (flag147)
+								if (j == 3)
 								{
 									boss_pos = new Vector2(-2f, 2f);
 								}
-								bool flag148 = j == 4;
-								if (flag148)
+								if (j == 4)
 								{
 									boss_pos = new Vector2(2f, 2f);
 								}
-								bool flag149 = j == 5;
-								if (flag149)
+								if (j == 5)
 								{
 									boss_pos = new Vector2(0f, 2f);
 								}
-								bool flag150 = j == 6;
-								if (flag150)
+								if (j == 6)
 								{
 									boss_pos = new Vector2(0f, 0f);
 								}
 							}
-							bool flag151 = BasicModelSample.boss_lockon_draw == 8;
-							if (flag151)
+							if (BasicModelSample.boss_lockon_draw == 8)
 							{
-								bool flag152 = j == 0;
-								if (flag152)
+								if (j == 0)
 								{
 									boss_pos = new Vector2(-2f, -2f);
 								}
-								bool flag153 = j == 1;
-								if (flag153)
+								if (j == 1)
 								{
 									boss_pos = new Vector2(2f, -2f);
 								}
-								bool flag154 = j == 2;
-								if (flag154)
+								if (j == 2)
 								{
 									boss_pos = new Vector2(0f, -2f);
 								}
-								bool flag155 = j == 3;
-								if (flag155)
+								if (j == 3)
 								{
 									boss_pos = new Vector2(-2f, 2f);
 								}
-								bool flag156 = j == 4;
-								if (flag156)
+								if (j == 4)
 								{
 									boss_pos = new Vector2(2f, 2f);
 								}
-								bool flag157 = j == 5;
-								if (flag157)
+								if (j == 5)
 								{
 									boss_pos = new Vector2(0f, 2f);
 								}
-								bool flag158 = j == 6;
-								if (flag158)
+								if (j == 6)
 								{
 									boss_pos = new Vector2(-2f, 0f);
 								}
-								bool flag159 = j == 7;
-								if (flag159)
+								if (j == 7)
 								{
 									boss_pos = new Vector2(2f, 0f);
 								}
 							}
-							bool flag160 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-							if (flag160)
+							if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 							{
 								// The marker sits 4.5 units from the boss toward the camera. In
 								// the side views the grid's X offset goes into world Z and its Y
@@ -2150,8 +1986,7 @@ namespace Sample
 							}
 							else
 							{
-								bool flag161 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag161)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(4.5f, boss_pos.Y, boss_pos.X)) * Matrix4.RotationY(FMath.Radians(270f)));
 									worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f));
@@ -2172,8 +2007,7 @@ namespace Sample
 					}
 					// The boss body is hidden once it sinks to Y = -30 or below. Its tail segments
 					// are still drawn.
-					bool flag162 = BasicModelSample.boss_pos.Y > -30f;
-					if (flag162)
+					if (BasicModelSample.boss_pos.Y > -30f)
 					{
 						worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos) * Matrix4.RotationY(BasicModelSample.boss_rotateY));
 						BasicModelSample.boss.SetWorldMatrix(ref worldmatrix);
@@ -2221,14 +2055,12 @@ namespace Sample
 				}
 				for (int l = 0; l < BasicModelSample.tama_pos.Length; l++)
 				{
-					bool flag163 = BasicModelSample.tama_show[l];
-					if (flag163)
+					if (BasicModelSample.tama_show[l])
 					{
 						// Size 0 shots follow their own yaw and pitch. Larger shots are scaled by
 						// 1.6 and take a fixed yaw picked by the exact tama_muki X value, so only
 						// direction values of exactly ±0.25 get a turn.
-						bool flag164 = BasicModelSample.tama_size[l] == 0;
-						if (flag164)
+						if (BasicModelSample.tama_size[l] == 0)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.tama_pos[l]) * Matrix4.RotationY(BasicModelSample.tama_rotate_y[l]) * Matrix4.RotationX(BasicModelSample.tama_rotate_x[l]));
 							BasicModelSample.shot_box.SetWorldMatrix(ref worldmatrix);
@@ -2238,15 +2070,13 @@ namespace Sample
 						else
 						{
 							worldmatrix = Matrix4.Translation(BasicModelSample.tama_pos[l]);
-							bool flag165 = BasicModelSample.tama_muki[l].X == 0.25f;
-							if (flag165)
+							if (BasicModelSample.tama_muki[l].X == 0.25f)
 							{
 								worldmatrix *= Matrix4.RotationY(FMath.Radians(350f));
 							}
 							else
 							{
-								bool flag166 = BasicModelSample.tama_muki[l].X == -0.25f;
-								if (flag166)
+								if (BasicModelSample.tama_muki[l].X == -0.25f)
 								{
 									worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraMaxDistance));
 								}
@@ -2260,18 +2090,15 @@ namespace Sample
 				}
 				for (int l = 0; l < BasicModelSample.mons_tama_pos.Length; l++)
 				{
-					bool flag167 = BasicModelSample.mons_tama_show[l];
-					if (flag167)
+					if (BasicModelSample.mons_tama_show[l])
 					{
-						bool flag168 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag168)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(270f)));
 						}
 						else
 						{
-							bool flag169 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag169)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								// Enemy shots face the camera with rotations opposite to the
 								// pickups: 270 in the RB view and 90 in the LB view, blending back
@@ -2280,15 +2107,13 @@ namespace Sample
 							}
 							else
 							{
-								bool flag170 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag170)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(90f)));
 								}
 								else
 								{
-									bool flag171 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag171)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.mons_tama_pos[l]) * Matrix4.RotationY(FMath.Radians(90f - 90f * BasicModelSample.LB_time)));
 									}
@@ -2310,32 +2135,27 @@ namespace Sample
 				BasicModelSample.graphicsContextAlpha.SetDepthMask(false);
 				for (int l = 0; l < BasicModelSample.hibana_b_pos.Length; l++)
 				{
-					bool flag172 = BasicModelSample.hibana_b_show[l] && BasicModelSample.hibana_b_time[l] > 0f;
-					if (flag172)
+					if (BasicModelSample.hibana_b_show[l] && BasicModelSample.hibana_b_time[l] > 0f)
 					{
-						bool flag173 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag173)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(270f)));
 						}
 						else
 						{
-							bool flag174 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag174)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(270f + 90f * BasicModelSample.RB_time)));
 							}
 							else
 							{
-								bool flag175 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag175)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(90f)));
 								}
 								else
 								{
-									bool flag176 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag176)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.hibana_b_pos[l]) * Matrix4.RotationY(FMath.Radians(90f - 90f * BasicModelSample.LB_time)));
 									}
@@ -2357,8 +2177,7 @@ namespace Sample
 						// show-and-time-positive test fail from the next frame, which stops the
 						// spark without clearing hibana_b_show.
 						BasicModelSample.hibana_b_time[l] -= (float)BasicModelSample.timer.Seconds();
-						bool flag177 = BasicModelSample.hibana_b_time[l] < 0f;
-						if (flag177)
+						if (BasicModelSample.hibana_b_time[l] < 0f)
 						{
 							BasicModelSample.hibana_b_time[l] = 0f;
 						}
@@ -2366,32 +2185,27 @@ namespace Sample
 				}
 				for (int m = 0; m < BasicModelSample.ketsueki_pos.Length; m++)
 				{
-					bool flag178 = BasicModelSample.ketsueki_show[m];
-					if (flag178)
+					if (BasicModelSample.ketsueki_show[m])
 					{
-						bool flag179 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag179)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(90f)));
 						}
 						else
 						{
-							bool flag180 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag180)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.RB_time)));
 							}
 							else
 							{
-								bool flag181 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag181)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(270f)));
 								}
 								else
 								{
-									bool flag182 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag182)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.ketsueki_pos[m]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.LB_time)));
 									}
@@ -2410,32 +2224,27 @@ namespace Sample
 				}
 				for (int n = 0; n < BasicModelSample.bakuhatsu_pos.Length; n++)
 				{
-					bool flag183 = BasicModelSample.bakuhatsu_show[n];
-					if (flag183)
+					if (BasicModelSample.bakuhatsu_show[n])
 					{
-						bool flag184 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-						if (flag184)
+						if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 						{
 							worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(90f)));
 						}
 						else
 						{
-							bool flag185 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag185)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(90f + 90f * BasicModelSample.RB_time)));
 							}
 							else
 							{
-								bool flag186 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-								if (flag186)
+								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
 									worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(270f)));
 								}
 								else
 								{
-									bool flag187 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-									if (flag187)
+									if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 									{
 										worldmatrix = (Matrix4.Translation(BasicModelSample.bakuhatsu_pos[n]) * Matrix4.RotationY(FMath.Radians(270f - 90f * BasicModelSample.LB_time)));
 									}
@@ -2449,8 +2258,7 @@ namespace Sample
 						// Explosions grow as 1 + t × 12; for example, t = 0.25 gives 4×. The model
 						// changes from bakuhatsu to bakuhatsu2 at t = 0.4.
 						worldmatrix *= Matrix4.Scale(1f + BasicModelSample.bakuhatsu_time[n] * 12f, 1f + BasicModelSample.bakuhatsu_time[n] * 12f, 1f + BasicModelSample.bakuhatsu_time[n] * 12f);
-						bool flag188 = BasicModelSample.bakuhatsu_time[n] < 0.4f;
-						if (flag188)
+						if (BasicModelSample.bakuhatsu_time[n] < 0.4f)
 						{
 							BasicModelSample.bakuhatsu.SetWorldMatrix(ref worldmatrix);
 							BasicModelSample.bakuhatsu.Update();
@@ -2466,19 +2274,16 @@ namespace Sample
 				}
 				BasicModelSample.graphicsContextAlpha.SetDepthMask(true);
 			}
-			bool flag189 = BasicModelSample.main_screen;
-			if (flag189)
+			if (BasicModelSample.main_screen)
 			{
 				for (int i = 0; i < BasicModelSample.models_pos.Length; i++)
 				{
 					// Walls at Z of 130 or more are not drawn. The first three entries use kabe1
 					// and the rest kabe2.
-					bool flag190 = BasicModelSample.models_pos[i].Z < 130f;
-					if (flag190)
+					if (BasicModelSample.models_pos[i].Z < 130f)
 					{
 						worldmatrix = Matrix4.Translation(BasicModelSample.models_pos[i]);
-						bool flag191 = i < 3;
-						if (flag191)
+						if (i < 3)
 						{
 							BasicModelSample.kabe1.SetWorldMatrix(ref worldmatrix);
 							BasicModelSample.kabe1.Update();
@@ -2497,76 +2302,65 @@ namespace Sample
 			// then always land on top of the scene.
 			BasicModelSample.graphics.Disable(EnableMode.CullFace);
 			BasicModelSample.graphics.Disable(EnableMode.DepthTest);
-			bool flag200 = BasicModelSample.now_loading < 100;
-			if (flag200)
+			if (BasicModelSample.now_loading < 100)
 			{
 				// The loading text gains one dot per 10 percent of now_loading: one dot below 10,
 				// ten dots from 90 to 99.
-				bool flag201 = BasicModelSample.now_loading < 10;
-				if (flag201)
+				if (BasicModelSample.now_loading < 10)
 				{
 					SampleDraw.DrawText("Now Loading.", 0xffffffff, 700, 450);
 				}
 				else
 				{
-					bool flag202 = BasicModelSample.now_loading < 20;
-					if (flag202)
+					if (BasicModelSample.now_loading < 20)
 					{
 						SampleDraw.DrawText("Now Loading..", 0xffffffff, 700, 450);
 					}
 					else
 					{
-						bool flag203 = BasicModelSample.now_loading < 30;
-						if (flag203)
+						if (BasicModelSample.now_loading < 30)
 						{
 							SampleDraw.DrawText("Now Loading...", 0xffffffff, 700, 450);
 						}
 						else
 						{
-							bool flag204 = BasicModelSample.now_loading < 40;
-							if (flag204)
+							if (BasicModelSample.now_loading < 40)
 							{
 								SampleDraw.DrawText("Now Loading....", 0xffffffff, 700, 450);
 							}
 							else
 							{
-								bool flag205 = BasicModelSample.now_loading < 50;
-								if (flag205)
+								if (BasicModelSample.now_loading < 50)
 								{
 									SampleDraw.DrawText("Now Loading.....", 0xffffffff, 700, 450);
 								}
 								else
 								{
-									bool flag206 = BasicModelSample.now_loading < 60;
-									if (flag206)
+									if (BasicModelSample.now_loading < 60)
 									{
 										SampleDraw.DrawText("Now Loading......", 0xffffffff, 700, 450);
 									}
 									else
 									{
-										bool flag207 = BasicModelSample.now_loading < 70;
-										if (flag207)
+										if (BasicModelSample.now_loading < 70)
 										{
 											SampleDraw.DrawText("Now Loading.......", 0xffffffff, 700, 450);
 										}
 										else
 										{
-											bool flag208 = BasicModelSample.now_loading < 80;
-											if (flag208)
+											if (BasicModelSample.now_loading < 80)
 											{
 												SampleDraw.DrawText("Now Loading........", 0xffffffff, 700, 450);
 											}
 											else
 											{
-												bool flag209 = BasicModelSample.now_loading < 90;
-												if (flag209)
+												if (BasicModelSample.now_loading < 90)
 												{
 													SampleDraw.DrawText("Now Loading.........", 0xffffffff, 700, 450);
 												}
 												else
 												{
-													bool flag210 = BasicModelSample.now_loading < 100;
-													if (flag210)
+													if (BasicModelSample.now_loading < 100)
 													{
 														SampleDraw.DrawText("Now Loading..........", 0xffffffff, 700, 450);
 													}
@@ -2580,44 +2374,36 @@ namespace Sample
 					}
 				}
 			}
-			bool flag211 = BasicModelSample.now_loading == 100 && BasicModelSample.title_screen;
-			if (flag211)
+			if (BasicModelSample.now_loading == 100 && BasicModelSample.title_screen)
 			{
-				bool flag212 = !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
-				if (flag212)
+				if (!BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 				{
 					// The title art is shown only when no best-record, option or manual page is
 					// open.
 					SampleDraw.DrawSprite(new SampleSprite(BasicModelSample.titleTex, 80f, 80f));
 				}
-				bool flag213 = BasicModelSample.manual_screen > 0;
-				if (flag213)
+				if (BasicModelSample.manual_screen > 0)
 				{
 					// The manual shows "(n/5)", but only pages 1 to 3 get navigation prompts
 					// below.
 					SampleDraw.DrawSprite(new SampleSprite(BasicModelSample.howtoplaycontentTex, 130f, 50f));
-					bool flag214 = BasicModelSample.manual_screen == 1;
-					if (flag214)
+					if (BasicModelSample.manual_screen == 1)
 					{
 						SampleDraw.DrawText("(1/5)", 0xffffffff, 430, 24);
 					}
-					bool flag215 = BasicModelSample.manual_screen == 2;
-					if (flag215)
+					if (BasicModelSample.manual_screen == 2)
 					{
 						SampleDraw.DrawText("(2/5)", 0xffffffff, 430, 24);
 					}
-					bool flag216 = BasicModelSample.manual_screen == 3;
-					if (flag216)
+					if (BasicModelSample.manual_screen == 3)
 					{
 						SampleDraw.DrawText("(3/5)", 0xffffffff, 430, 24);
 					}
-					bool flag217 = BasicModelSample.manual_screen == 4;
-					if (flag217)
+					if (BasicModelSample.manual_screen == 4)
 					{
 						SampleDraw.DrawText("(4/5)", 0xffffffff, 430, 24);
 					}
-					bool flag218 = BasicModelSample.manual_screen == 5;
-					if (flag218)
+					if (BasicModelSample.manual_screen == 5)
 					{
 						SampleDraw.DrawText("(5/5)", 0xffffffff, 430, 24);
 					}
@@ -2630,8 +2416,7 @@ namespace Sample
 			BasicModelSample.piSprite.Clear();
 			// Score and high score are shown on every loaded screen except the three sub-menus.
 			// The stage number is added only outside the title screen.
-			bool flag219 = BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
-			if (flag219)
+			if (BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 			{
 				UnifiedTextureInfo scoretex = BasicModelSample.dicTextureInfo["score.png"];
 				SpriteB score = new SpriteB(scoretex);
@@ -2647,8 +2432,7 @@ namespace Sample
 				high.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(high);
 				BasicModelSample.NumDraw(660, 20, BasicModelSample.high, 7);
-				bool flag220 = !BasicModelSample.title_screen;
-				if (flag220)
+				if (!BasicModelSample.title_screen)
 				{
 					UnifiedTextureInfo stagetex = BasicModelSample.dicTextureInfo["stage.png"];
 					SpriteB stage = new SpriteB(stagetex);
@@ -2659,11 +2443,9 @@ namespace Sample
 					BasicModelSample.NumDraw(800, 470, BasicModelSample.stage, 2);
 				}
 			}
-			bool flag221 = BasicModelSample.title_screen;
-			if (flag221)
+			if (BasicModelSample.title_screen)
 			{
-				bool flag222 = BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0;
-				if (flag222)
+				if (BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 				{
 					UnifiedTextureInfo starttex = BasicModelSample.dicTextureInfo["mukago.png"];
 					SpriteB mukago = new SpriteB(starttex);
@@ -2704,14 +2486,12 @@ namespace Sample
 					yubi.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(yubi);
 					// The confirm prompt is drawn only while on_off_hi is 0, which makes it blink.
-					bool on_off_hi = BasicModelSample.on_off_hi == 0;
-					if (on_off_hi)
+					if (BasicModelSample.on_off_hi == 0)
 					{
 						// The confirm button art depends on ja_jp: the circle image when it is
 						// set, the cross image otherwise.
-						bool flag223 = !BasicModelSample.ja_jp;
 						UnifiedTextureInfo tamatex;
-						if (flag223)
+						if (!BasicModelSample.ja_jp)
 						{
 							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 						}
@@ -2726,8 +2506,7 @@ namespace Sample
 						BasicModelSample.piSprite.Add(tama);
 					}
 				}
-				bool flag224 = BasicModelSample.best_record_screen;
-				if (flag224)
+				if (BasicModelSample.best_record_screen)
 				{
 					UnifiedTextureInfo bestrectex = BasicModelSample.dicTextureInfo["bestrec.png"];
 					SpriteB bestrec = new SpriteB(bestrectex);
@@ -2741,12 +2520,10 @@ namespace Sample
 					down.Position.Y = 70f;
 					down.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(down);
-					bool on_off_hi = BasicModelSample.on_off_hi == 0;
-					if (on_off_hi)
+					if (BasicModelSample.on_off_hi == 0)
 					{
-						bool flag225 = !BasicModelSample.ja_jp;
 						UnifiedTextureInfo tamatex;
-						if (flag225)
+						if (!BasicModelSample.ja_jp)
 						{
 							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 						}
@@ -2783,8 +2560,7 @@ namespace Sample
 						BasicModelSample.piSprite.Add(per);
 					}
 				}
-				bool flag226 = BasicModelSample.manual_screen > 0;
-				if (flag226)
+				if (BasicModelSample.manual_screen > 0)
 				{
 					UnifiedTextureInfo howtoplaytex = BasicModelSample.dicTextureInfo["howtoplay.png"];
 					SpriteB howtoplay = new SpriteB(howtoplaytex);
@@ -2792,12 +2568,10 @@ namespace Sample
 					howtoplay.Position.Y = 16f;
 					howtoplay.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(howtoplay);
-					bool flag227 = BasicModelSample.manual_screen == 1;
-					if (flag227)
+					if (BasicModelSample.manual_screen == 1)
 					{
-						bool flag228 = !BasicModelSample.ja_jp;
 						UnifiedTextureInfo tamatex;
-						if (flag228)
+						if (!BasicModelSample.ja_jp)
 						{
 							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 						}
@@ -2811,8 +2585,7 @@ namespace Sample
 						tama.Position.Z = 0f;
 						BasicModelSample.piSprite.Add(tama);
 					}
-					bool flag229 = BasicModelSample.on_off_hi == 0;
-					if (flag229)
+					if (BasicModelSample.on_off_hi == 0)
 					{
 						UnifiedTextureInfo lrtex = BasicModelSample.dicTextureInfo["lr.png"];
 						SpriteB lr = new SpriteB(lrtex);
@@ -2820,8 +2593,7 @@ namespace Sample
 						lr.Position.Y = 16f;
 						lr.Position.Z = 0f;
 						BasicModelSample.piSprite.Add(lr);
-						bool flag230 = BasicModelSample.manual_screen == 1;
-						if (flag230)
+						if (BasicModelSample.manual_screen == 1)
 						{
 							UnifiedTextureInfo lrtex2 = BasicModelSample.dicTextureInfo["lr_title.png"];
 							SpriteB lr2 = new SpriteB(lrtex2);
@@ -2838,8 +2610,7 @@ namespace Sample
 						}
 						else
 						{
-							bool flag231 = BasicModelSample.manual_screen == 2;
-							if (flag231)
+							if (BasicModelSample.manual_screen == 2)
 							{
 								UnifiedTextureInfo lrtex4 = BasicModelSample.dicTextureInfo["lr_prev.png"];
 								SpriteB lr4 = new SpriteB(lrtex4);
@@ -2856,8 +2627,7 @@ namespace Sample
 							}
 							else
 							{
-								bool flag232 = BasicModelSample.manual_screen == 3;
-								if (flag232)
+								if (BasicModelSample.manual_screen == 3)
 								{
 									UnifiedTextureInfo lrtex6 = BasicModelSample.dicTextureInfo["lr_prev.png"];
 									SpriteB lr6 = new SpriteB(lrtex6);
@@ -2876,8 +2646,7 @@ namespace Sample
 						}
 					}
 				}
-				bool flag233 = BasicModelSample.option_screen;
-				if (flag233)
+				if (BasicModelSample.option_screen)
 				{
 					UnifiedTextureInfo optiontex = BasicModelSample.dicTextureInfo["option.png"];
 					SpriteB option = new SpriteB(optiontex);
@@ -2932,8 +2701,7 @@ namespace Sample
 					SpriteB yazirushi = new SpriteB(Yazirushitex);
 					// The up/down arrow marks normal at x = 400 or reverse at x = 630, blinking 10
 					// pixels left with on_off.
-					bool flag234 = !BasicModelSample.updown_rev;
-					if (flag234)
+					if (!BasicModelSample.updown_rev)
 					{
 						yazirushi.Position.X = (float)(400 - BasicModelSample.on_off * 10);
 					}
@@ -2959,12 +2727,10 @@ namespace Sample
 					yubi.Position.Y = (float)(235 + BasicModelSample.yubi_y * 70);
 					yubi.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(yubi);
-					bool flag235 = BasicModelSample.yubi_y == 2 && BasicModelSample.on_off_hi == 0;
-					if (flag235)
+					if (BasicModelSample.yubi_y == 2 && BasicModelSample.on_off_hi == 0)
 					{
-						bool flag236 = !BasicModelSample.ja_jp;
 						UnifiedTextureInfo tamatex;
-						if (flag236)
+						if (!BasicModelSample.ja_jp)
 						{
 							tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 						}
@@ -2980,8 +2746,7 @@ namespace Sample
 					}
 				}
 			}
-			bool flag237 = BasicModelSample.main_screen;
-			if (flag237)
+			if (BasicModelSample.main_screen)
 			{
 				UnifiedTextureInfo lifetex = BasicModelSample.dicTextureInfo["life.png"];
 				SpriteB life = new SpriteB(lifetex);
@@ -3011,8 +2776,7 @@ namespace Sample
 				radar.Position.Y = 170f;
 				radar.Position.Z = 0f;
 				radar.Center = new Vector2(0.5f, 0.5f);
-				bool flag238 = BasicModelSample.RB_time > 0f && !BasicModelSample.center_return;
-				if (flag238)
+				if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 				{
 					// The radar turns with the camera: a quarter turn (π/2) scaled by RB_time for
 					// the RB view. The LB view uses 2π minus a quarter turn times LB_time. The
@@ -3021,22 +2785,19 @@ namespace Sample
 				}
 				else
 				{
-					bool flag239 = BasicModelSample.LB_time > 0f && !BasicModelSample.center_return;
-					if (flag239)
+					if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 					{
 						radar.Rotation = 6.2831855f - 1.5707964f * BasicModelSample.LB_time;
 					}
 					else
 					{
-						bool flag240 = BasicModelSample.LB_time > 0f && BasicModelSample.center_return;
-						if (flag240)
+						if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 						{
 							radar.Rotation = 1.5707964f - 1.5707964f * BasicModelSample.LB_time;
 						}
 						else
 						{
-							bool flag241 = BasicModelSample.RB_time > 0f && BasicModelSample.center_return;
-							if (flag241)
+							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
 								radar.Rotation = 4.712389f + 1.5707964f * BasicModelSample.RB_time;
 							}
@@ -3057,8 +2818,7 @@ namespace Sample
 				BasicModelSample.piSprite.Add(wyvern);
 				for (int num = 0; num < BasicModelSample.mons_pos.Length; num++)
 				{
-					bool flag242 = BasicModelSample.mons_show[num] && BasicModelSample.mons_pos[num].Z > -150f && BasicModelSample.mons_pos[num].Z < 60f && BasicModelSample.mons_pos[num].X > -60f && BasicModelSample.mons_pos[num].X < 60f;
-					if (flag242)
+					if (BasicModelSample.mons_show[num] && BasicModelSample.mons_pos[num].Z > -150f && BasicModelSample.mons_pos[num].Z < 60f && BasicModelSample.mons_pos[num].X > -60f && BasicModelSample.mons_pos[num].X < 60f)
 					{
 						UnifiedTextureInfo montex = BasicModelSample.dicTextureInfo["mons.png"];
 						SpriteB monbord = new SpriteB(montex);
@@ -3074,8 +2834,7 @@ namespace Sample
 				}
 				// The boss blip disappears once the boss drops below Y = -25, a little before the
 				// body itself stops drawing at -30.
-				bool flag243 = BasicModelSample.boss_show && BasicModelSample.boss_pos.Y >= -25f;
-				if (flag243)
+				if (BasicModelSample.boss_show && BasicModelSample.boss_pos.Y >= -25f)
 				{
 					UnifiedTextureInfo bosstex = BasicModelSample.dicTextureInfo["mons.png"];
 					SpriteB bossbord = new SpriteB(bosstex);
@@ -3085,8 +2844,7 @@ namespace Sample
 					bossbord.Center = new Vector2(0.5f, 0.5f);
 					BasicModelSample.piSprite.Add(bossbord);
 				}
-				bool paused = BasicModelSample.paused;
-				if (paused)
+				if (BasicModelSample.paused)
 				{
 					UnifiedTextureInfo pausedtex = BasicModelSample.dicTextureInfo["paused.png"];
 					SpriteB paused2 = new SpriteB(pausedtex);
@@ -3098,11 +2856,9 @@ namespace Sample
 			}
 			// clear_screen equal to 2 shows the result panel. The ending image replaces the
 			// stage-clear image when ending_screen is set.
-			bool flag244 = BasicModelSample.clear_screen == 2;
-			if (flag244)
+			if (BasicModelSample.clear_screen == 2)
 			{
-				bool flag245 = !BasicModelSample.ending_screen;
-				if (flag245)
+				if (!BasicModelSample.ending_screen)
 				{
 					UnifiedTextureInfo cleartex = BasicModelSample.dicTextureInfo["stageclear.png"];
 					SpriteB clear = new SpriteB(cleartex);
@@ -3134,8 +2890,7 @@ namespace Sample
 				per.Position.Y = 280f;
 				per.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(per);
-				bool new_rec = BasicModelSample.new_rec;
-				if (new_rec)
+				if (BasicModelSample.new_rec)
 				{
 					UnifiedTextureInfo newrectex = BasicModelSample.dicTextureInfo["newrec.png"];
 					SpriteB newrec = new SpriteB(newrectex);
@@ -3159,12 +2914,10 @@ namespace Sample
 				BasicModelSample.piSprite.Add(pts);
 				// The confirm prompt waits until add_time is exactly 2, so it appears only once
 				// the bonus count-up has been set to that value.
-				bool flag246 = BasicModelSample.add_time == 2f && BasicModelSample.on_off_hi == 0;
-				if (flag246)
+				if (BasicModelSample.add_time == 2f && BasicModelSample.on_off_hi == 0)
 				{
-					bool flag247 = !BasicModelSample.ja_jp;
 					UnifiedTextureInfo tamatex;
-					if (flag247)
+					if (!BasicModelSample.ja_jp)
 					{
 						tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 					}
@@ -3179,8 +2932,7 @@ namespace Sample
 					BasicModelSample.piSprite.Add(tama);
 				}
 			}
-			bool flag248 = BasicModelSample.gameover_screen;
-			if (flag248)
+			if (BasicModelSample.gameover_screen)
 			{
 				UnifiedTextureInfo gotex = BasicModelSample.dicTextureInfo["gameover.png"];
 				SpriteB go = new SpriteB(gotex);
@@ -3188,8 +2940,7 @@ namespace Sample
 				go.Position.Y = BasicModelSample.CameraDefaultRotation;
 				go.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(go);
-				bool flag249 = BasicModelSample.cnntine_count > 0;
-				if (flag249)
+				if (BasicModelSample.cnntine_count > 0)
 				{
 					UnifiedTextureInfo continetex = BasicModelSample.dicTextureInfo["contine.png"];
 					SpriteB contine = new SpriteB(continetex);
@@ -3230,12 +2981,10 @@ namespace Sample
 				yubi2.Position.Y = (float)(275 + BasicModelSample.yubi_y * 50);
 				yubi2.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(yubi2);
-				bool flag250 = BasicModelSample.on_off_hi == 0;
-				if (flag250)
+				if (BasicModelSample.on_off_hi == 0)
 				{
-					bool flag251 = !BasicModelSample.ja_jp;
 					UnifiedTextureInfo tamatex;
-					if (flag251)
+					if (!BasicModelSample.ja_jp)
 					{
 						tamatex = BasicModelSample.dicTextureInfo["enter_cross.png"];
 					}
