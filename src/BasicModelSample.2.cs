@@ -33,7 +33,7 @@ namespace Sample
 			}
 			// Elapsed seconds since the last frame. For example, 166,666 ticks at a Frequency of
 			// 10,000,000 gives about 0.0167 s. _time is only fed to model.Animate.
-			float _time = (float)(_tick - BasicModelSample.prevTicks) / (float)Stopwatch.Frequency;
+			float _time = (float)(_tick - BasicModelSample.prevTicks) / Stopwatch.Frequency;
 			BasicModelSample.prevTicks = _tick;
 			// A 45 degree vertical field of view, with the near plane at 1 and the far plane at
 			// 1,000,000. The very far plane keeps the distant floor and sky inside the frustum.
@@ -54,7 +54,7 @@ namespace Sample
 					// Opening camera sweep driven by startcameratime. At 0 the eye sits at y = -9
 					// and rises 1 unit per 20 units of time. The X and Z tilts unwind by 1 degree
 					// per 4 units, and the Y rotation turns 1 degree per unit.
-					viewMatrix = (Matrix4.LookAt(new Vector3(0f, -9f + BasicModelSample.startcameratime / 20f, -10f), new Vector3(0f, 0f, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationXyz(FMath.Radians(45f - BasicModelSample.startcameratime / 4f), FMath.Radians((float)BasicModelSample.startcameratime), FMath.Radians(-45f + BasicModelSample.startcameratime / 4f)));
+					viewMatrix = (Matrix4.LookAt(new Vector3(0f, -9f + BasicModelSample.startcameratime / 20f, -10f), new Vector3(0f, 0f, 0f), new Vector3(0f, 1f, 0f)) * Matrix4.RotationXyz(FMath.Radians(45f - BasicModelSample.startcameratime / 4f), FMath.Radians(BasicModelSample.startcameratime), FMath.Radians(-45f + BasicModelSample.startcameratime / 4f)));
 				}
 				else
 				{
@@ -207,7 +207,7 @@ namespace Sample
 				// Lasers and aim markers are drawn only during active play. They are hidden on
 				// game-over, once go_gameover reaches 0.5, and while any menu or manual page is
 				// open.
-				if (BasicModelSample.main_screen && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
+				if (BasicModelSample.main_screen && !BasicModelSample.gameover_screen && BasicModelSample.go_gameover < 0.5f && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 				{
 					// A lock-on volley is visible only while lockon_laser_time is in the open
 					// range (0, 0.5). Outside that window nothing is written to vertexs and the
@@ -426,7 +426,7 @@ namespace Sample
 								// together from the model toward the target at 2/3 of the distance
 								// per unit of time. For example, at t = 0.15 they are 10% of the
 								// way there.
-								if ((double)BasicModelSample.lockon_laser_time < 0.16666f)
+								if (BasicModelSample.lockon_laser_time < 0.16666f)
 								{
 									boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
 									lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -439,7 +439,7 @@ namespace Sample
 									// formula, while lockon_pos and lockon_pos0 are measured from
 									// lockon_posms toward the target point, using half of the
 									// offset.
-									if ((double)BasicModelSample.lockon_laser_time < 0.33332f)
+									if (BasicModelSample.lockon_laser_time < 0.33332f)
 									{
 										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -917,7 +917,7 @@ namespace Sample
 								Vector3 lockon_pos0;
 								Vector3 lockon_pos;
 								Vector3 lockon_posms;
-								if ((double)BasicModelSample.lockon_laser_time < 0.16666f)
+								if (BasicModelSample.lockon_laser_time < 0.16666f)
 								{
 									mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
 									lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -926,7 +926,7 @@ namespace Sample
 								}
 								else
 								{
-									if ((double)BasicModelSample.lockon_laser_time < 0.33332f)
+									if (BasicModelSample.lockon_laser_time < 0.33332f)
 									{
 										mons_lockon_pos = BasicModelSample.mons_pos[i] + new Vector3(mX, mY, mZ) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + mons_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -1446,7 +1446,7 @@ namespace Sample
 			{
 				worldmatrix = Matrix4.Translation(new Vector3(0f, -30f, -400f));
 			}
-			if (BasicModelSample.now_loading == 100 && !BasicModelSample.gameover_screen && (double)BasicModelSample.go_gameover < 0.5 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
+			if (BasicModelSample.now_loading == 100 && !BasicModelSample.gameover_screen && BasicModelSample.go_gameover < 0.5f && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 			{
 				// In the side views the dragon is drawn at its position with no rotation. Its
 				// roll, yaw and pitch apply only in the chase view.
@@ -2481,8 +2481,8 @@ namespace Sample
 					SpriteB yubi = new SpriteB(yubitex);
 					// on_off nudges the pointer 10 pixels to make it bob. Menu rows are 50 pixels
 					// apart, starting at y = 275.
-					yubi.Position.X = (float)(355 + BasicModelSample.on_off * 10);
-					yubi.Position.Y = (float)(275 + BasicModelSample.yubi_y * 50);
+					yubi.Position.X = 355 + BasicModelSample.on_off * 10;
+					yubi.Position.Y = 275 + BasicModelSample.yubi_y * 50;
 					yubi.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(yubi);
 					// The confirm prompt is drawn only while on_off_hi is 0, which makes it blink.
@@ -2547,7 +2547,7 @@ namespace Sample
 						UnifiedTextureInfo stagetex = BasicModelSample.dicTextureInfo["stage.png"];
 						SpriteB stage = new SpriteB(stagetex);
 						stage.Position.X = 170f;
-						stage.Position.Y = (float)(126 + wa);
+						stage.Position.Y = 126 + wa;
 						stage.Position.Z = 0f;
 						BasicModelSample.piSprite.Add(stage);
 						BasicModelSample.NumDraw(310, 130 + wa, num + 1, 2);
@@ -2555,7 +2555,7 @@ namespace Sample
 						UnifiedTextureInfo pertex = BasicModelSample.dicTextureInfo["per.png"];
 						SpriteB per = new SpriteB(pertex);
 						per.Position.X = 720f;
-						per.Position.Y = (float)(134 + wa);
+						per.Position.Y = 134 + wa;
 						per.Position.Z = 0f;
 						BasicModelSample.piSprite.Add(per);
 					}
@@ -2703,11 +2703,11 @@ namespace Sample
 					// pixels left with on_off.
 					if (!BasicModelSample.updown_rev)
 					{
-						yazirushi.Position.X = (float)(400 - BasicModelSample.on_off * 10);
+						yazirushi.Position.X = 400 - BasicModelSample.on_off * 10;
 					}
 					else
 					{
-						yazirushi.Position.X = (float)(630 - BasicModelSample.on_off * 10);
+						yazirushi.Position.X = 630 - BasicModelSample.on_off * 10;
 					}
 					yazirushi.Position.Y = 235f;
 					yazirushi.Position.Z = 0f;
@@ -2715,16 +2715,16 @@ namespace Sample
 					SpriteB yazirushi2 = new SpriteB(Yazirushitex);
 					// The volume arrow sits at 350 + vol × 500. For vol = k/10 that is 350 + 50k,
 					// which is 30 pixels right of the label for k.
-					yazirushi2.Position.X = 350f + BasicModelSample.vol * 500f - (float)BasicModelSample.on_off * 10f;
+					yazirushi2.Position.X = 350f + BasicModelSample.vol * 500f - BasicModelSample.on_off * 10f;
 					yazirushi2.Position.Y = 300f;
 					yazirushi2.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(yazirushi2);
 					UnifiedTextureInfo yubitex = BasicModelSample.dicTextureInfo["yubi.png"];
 					SpriteB yubi = new SpriteB(yubitex);
-					yubi.Position.X = (float)(20 + BasicModelSample.on_off * 10);
+					yubi.Position.X = 20 + BasicModelSample.on_off * 10;
 					// Option rows are 70 pixels apart. yubi_y 2 is the back row, the only row that
 					// shows the confirm prompt.
-					yubi.Position.Y = (float)(235 + BasicModelSample.yubi_y * 70);
+					yubi.Position.Y = 235 + BasicModelSample.yubi_y * 70;
 					yubi.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(yubi);
 					if (BasicModelSample.yubi_y == 2 && BasicModelSample.on_off_hi == 0)
@@ -2765,7 +2765,7 @@ namespace Sample
 				{
 					UnifiedTextureInfo memoritex = BasicModelSample.dicTextureInfo["memori.png"];
 					SpriteB memori = new SpriteB(memoritex);
-					memori.Position.X = (float)(179 + i * 20);
+					memori.Position.X = 179 + i * 20;
 					memori.Position.Y = 479f;
 					memori.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(memori);
@@ -2977,8 +2977,8 @@ namespace Sample
 				SpriteB yubi2 = new SpriteB(yubitex2);
 				// The game-over pointer uses the same 50-pixel row step as the title menu but
 				// starts further left, at x = 230.
-				yubi2.Position.X = (float)(230 + BasicModelSample.on_off * 10);
-				yubi2.Position.Y = (float)(275 + BasicModelSample.yubi_y * 50);
+				yubi2.Position.X = 230 + BasicModelSample.on_off * 10;
+				yubi2.Position.Y = 275 + BasicModelSample.yubi_y * 50;
 				yubi2.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(yubi2);
 				if (BasicModelSample.on_off_hi == 0)
