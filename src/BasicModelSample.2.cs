@@ -134,12 +134,12 @@ namespace Sample
 				lightDiffuse0 = new Vector3(0.9f, 0.9f, 0.9f);
 				lightDiffuse = new Vector3(0.6f, 0.6f, 0.6f);
 			}
-			// Red damage flash. While dmg_time is strictly between 0 and CameraZoomSpeed, both the
+			// Red damage flash. While dmg_time is strictly between 0 and 0.01, both the
 			// ambient and the fog turn dark red. At exactly 0, or once dmg_time reaches that
 			// bound, the normal grey values return.
 			Vector3 lightAmbient;
 			Vector3 fogColor;
-			if (BasicModelSample.dmg_time > 0f && BasicModelSample.dmg_time < BasicModelSample.CameraZoomSpeed)
+			if (BasicModelSample.dmg_time > 0f && BasicModelSample.dmg_time < 0.01f)
 			{
 				lightAmbient = new Vector3(0.6f, 0f, 0f);
 				fogColor = new Vector3(0.6f, 0f, 0f);
@@ -2078,7 +2078,7 @@ namespace Sample
 							{
 								if (BasicModelSample.tama_muki[l].X == -0.25f)
 								{
-									worldmatrix *= Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraMaxDistance));
+									worldmatrix *= Matrix4.RotationY(FMath.Radians(10f));
 								}
 							}
 							worldmatrix *= Matrix4.Scale(1.6f, 1.6f, 1.6f);
@@ -2449,7 +2449,7 @@ namespace Sample
 				{
 					UnifiedTextureInfo starttex = BasicModelSample.dicTextureInfo["mukago.png"];
 					SpriteB mukago = new SpriteB(starttex);
-					mukago.Position.X = BasicModelSample.CameraMaxDistance;
+					mukago.Position.X = 10f;
 					mukago.Position.Y = 480f;
 					mukago.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(mukago);
@@ -2863,7 +2863,7 @@ namespace Sample
 					UnifiedTextureInfo cleartex = BasicModelSample.dicTextureInfo["stageclear.png"];
 					SpriteB clear = new SpriteB(cleartex);
 					clear.Position.X = 330f;
-					clear.Position.Y = BasicModelSample.CameraDefaultRotation;
+					clear.Position.Y = 180f;
 					clear.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(clear);
 				}
@@ -2872,7 +2872,7 @@ namespace Sample
 					UnifiedTextureInfo endingtex = BasicModelSample.dicTextureInfo["ending.png"];
 					SpriteB ending = new SpriteB(endingtex);
 					ending.Position.X = 250f;
-					ending.Position.Y = BasicModelSample.CameraDefaultRotation;
+					ending.Position.Y = 180f;
 					ending.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(ending);
 				}
@@ -2937,7 +2937,7 @@ namespace Sample
 				UnifiedTextureInfo gotex = BasicModelSample.dicTextureInfo["gameover.png"];
 				SpriteB go = new SpriteB(gotex);
 				go.Position.X = 360f;
-				go.Position.Y = BasicModelSample.CameraDefaultRotation;
+				go.Position.Y = 180f;
 				go.Position.Z = 0f;
 				BasicModelSample.piSprite.Add(go);
 				if (BasicModelSample.cnntine_count > 0)

@@ -51,10 +51,7 @@ namespace Sample
                 // only x and y differ between them.
                 syutsugen_pos[0] = new Vector3(-70, 1, ENEMY_INIT_Z);
 
-                // This time is CameraMaxDistance rather than a literal. Stages 4 and 5 also use
-                // the same constant as a z coordinate, so changing it moves these spawn times and
-                // those start depths together.
-                syutsugen_time[1] = CameraMaxDistance;
+                syutsugen_time[1] = 10.0f;
                 syutsugen_mons[1] = 10001;
                 sub_command[1] = 0;
                 syutsugen_pos[1] = new Vector3(70, 1, ENEMY_INIT_Z);
@@ -392,13 +389,11 @@ namespace Sample
                 syutsugen_mons[1] = 4;
                 sub_command[1] = 0;
                 syutsugen_pos[1] = new Vector3(40, 4, ENEMY_INIT_Z);
-                // Entries 2 and 3 take CameraMaxDistance as their time and are listed between
-                // entries timed 8.0 and 12.0.
-                syutsugen_time[2] = CameraMaxDistance;
+                syutsugen_time[2] = 10.0f;
                 syutsugen_mons[2] = 4;
                 sub_command[2] = 0;
                 syutsugen_pos[2] = new Vector3(40, 1, ENEMY_INIT_Z);
-                syutsugen_time[3] = CameraMaxDistance;
+                syutsugen_time[3] = 10.0f;
                 syutsugen_mons[3] = 4;
                 sub_command[3] = 0;
                 syutsugen_pos[3] = new Vector3(40, 7, ENEMY_INIT_Z);
@@ -1062,18 +1057,18 @@ namespace Sample
                 sub_command[1] = 20;
                 syutsugen_pos[1] = new Vector3(50, 15, ENEMY_INIT_Z);
 
-                syutsugen_time[2] = CameraMaxDistance;
+                syutsugen_time[2] = 10.0f;
                 syutsugen_mons[2] = 32;
                 sub_command[2] = 1;
                 // Code 32 entries start far to the side at x = -200 and set z directly instead of
                 // using ENEMY_INIT_Z. The three share a time and spread over depth at
-                // CameraMaxDistance, 0 and ENEMY_INIT_Z / 40.
-                syutsugen_pos[2] = new Vector3(-200, 3, CameraMaxDistance);
-                syutsugen_time[3] = CameraMaxDistance;
+                // 10, 0 and ENEMY_INIT_Z / 40.
+                syutsugen_pos[2] = new Vector3(-200, 3, 10);
+                syutsugen_time[3] = 10.0f;
                 syutsugen_mons[3] = 32;
                 sub_command[3] = 1;
                 syutsugen_pos[3] = new Vector3(-200, 3, 0);
-                syutsugen_time[4] = CameraMaxDistance;
+                syutsugen_time[4] = 10.0f;
                 syutsugen_mons[4] = 32;
                 sub_command[4] = 1;
                 // ENEMY_INIT_Z / 40 is one fortieth of the start depth. A depth of -400 would give
@@ -1089,7 +1084,7 @@ namespace Sample
                 sub_command[6] = 1;
                 // Code 33 mirrors the code 32 group from x = 200, using the same three depths, all
                 // at 18.0 with sub_command 1.
-                syutsugen_pos[6] = new Vector3(200, 3, CameraMaxDistance);
+                syutsugen_pos[6] = new Vector3(200, 3, 10);
                 syutsugen_time[7] = 18.0f;
                 syutsugen_mons[7] = 33;
                 sub_command[7] = 1;
@@ -1203,7 +1198,7 @@ namespace Sample
                 sub_command[31] = 0;
                 // Unlike the group at 18.0, only the middle entry here (z = 0) has sub_command 1.
                 // The two outer entries use 0.
-                syutsugen_pos[31] = new Vector3(200, 3, CameraMaxDistance);
+                syutsugen_pos[31] = new Vector3(200, 3, 10);
                 syutsugen_time[32] = 42.0f;
                 syutsugen_mons[32] = 33;
                 sub_command[32] = 1;
@@ -1245,7 +1240,7 @@ namespace Sample
                 // Like the code 33 group at 42.0, only the middle entry of this code 32 group has
                 // sub_command 1.
                 sub_command[40] = 0;
-                syutsugen_pos[40] = new Vector3(-200, 3, CameraMaxDistance);
+                syutsugen_pos[40] = new Vector3(-200, 3, 10);
                 syutsugen_time[41] = 56.0f;
                 syutsugen_mons[41] = 32;
                 sub_command[41] = 1;
@@ -1437,11 +1432,11 @@ namespace Sample
                 sub_command[7] = 1;
                 syutsugen_pos[7] = new Vector3(-200, 2.5f, -5);
  
-                syutsugen_time[8] = CameraMaxDistance;
+                syutsugen_time[8] = 10.0f;
                 syutsugen_mons[8] = 34;
                 sub_command[8] = 1;
-                syutsugen_pos[8] = new Vector3(-200, 5, CameraMaxDistance);
-                syutsugen_time[9] = CameraMaxDistance;
+                syutsugen_pos[8] = new Vector3(-200, 5, 10);
+                syutsugen_time[9] = 10.0f;
                 syutsugen_mons[9] = 34;
                 sub_command[9] = 0;
                 // ENEMY_INIT_Z / 40.0f is one fortieth of the start depth, computed in float
@@ -1530,8 +1525,8 @@ namespace Sample
                 syutsugen_time[25] = 46.0f;
                 syutsugen_mons[25] = 35;
                 sub_command[25] = 1;
-                // Entry 25 uses CameraMaxDistance as its z, as the side entrants in stage 4 do.
-                syutsugen_pos[25] = new Vector3(200, 4.5f, CameraMaxDistance);
+                // Entry 25 starts at z = 10, as the side entrants in stage 4 do.
+                syutsugen_pos[25] = new Vector3(200, 4.5f, 10);
  
                 syutsugen_time[26] = 46.0f;
                 syutsugen_mons[26] = 35;
@@ -1644,7 +1639,7 @@ namespace Sample
                 syutsugen_time[48] = 70.0f;
                 syutsugen_mons[48] = 35;
                 sub_command[48] = 1;
-                syutsugen_pos[48] = new Vector3(200, 4.5f, CameraMaxDistance);
+                syutsugen_pos[48] = new Vector3(200, 4.5f, 10);
 
                 syutsugen_time[49] = 70.0f;
                 syutsugen_mons[49] = 35;
@@ -2151,8 +2146,7 @@ namespace Sample
                 sub_command[2] = 0;
                 syutsugen_pos[2] = new Vector3(0 + 0, 3, ENEMY_INIT_Z);  
 
-                // Entry 3 takes CameraMaxDistance as its time.
-                syutsugen_time[3] = CameraMaxDistance;
+                syutsugen_time[3] = 10.0f;
                 syutsugen_mons[3] = 99;
                 sub_command[3] = 0;
                 syutsugen_pos[3] = new Vector3(0, 0, ENEMY_INIT_Z);  
@@ -2533,20 +2527,19 @@ namespace Sample
                 syutsugen_mons[9] = 99;
                 syutsugen_pos[9] = new Vector3(0, -1, ENEMY_INIT_Z);
  
-                // Entries 10 to 13 take CameraMaxDistance as their time.
-                syutsugen_time[10] = CameraMaxDistance;
+                syutsugen_time[10] = 10.0f;
                 syutsugen_mons[10] = 1;
                 syutsugen_pos[10] = new Vector3(0, 2, ENEMY_INIT_Z);
  
-                syutsugen_time[11] = CameraMaxDistance;
+                syutsugen_time[11] = 10.0f;
                 syutsugen_mons[11] = 1;
                 syutsugen_pos[11] = new Vector3(0, 0, ENEMY_INIT_Z);
  
-                syutsugen_time[12] = CameraMaxDistance;
+                syutsugen_time[12] = 10.0f;
                 syutsugen_mons[12] = 1;
                 syutsugen_pos[12] = new Vector3(0, -2, ENEMY_INIT_Z);
  
-                syutsugen_time[13] = CameraMaxDistance;
+                syutsugen_time[13] = 10.0f;
                 syutsugen_mons[13] = 14;
                 syutsugen_pos[13] = new Vector3(0 + 4, 1, ENEMY_INIT_Z);
  
@@ -2832,9 +2825,7 @@ namespace Sample
                 syutsugen_mons[7] = 8;
                 syutsugen_pos[7] = new Vector3(0 + 2, 0, ENEMY_INIT_Z);
  
-                // Entry 8 takes CameraMaxDistance as its time, between code-8 entries at x = 2 and
-                // x = -2.
-                syutsugen_time[8] = CameraMaxDistance;
+                syutsugen_time[8] = 10.0f;
                 syutsugen_mons[8] = 8;
                 syutsugen_pos[8] = new Vector3(0, 0, ENEMY_INIT_Z);
  

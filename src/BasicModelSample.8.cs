@@ -56,7 +56,7 @@ namespace Sample
 			if( dmg_time > 0 )
 			{
 				dmg_time += dt * 0.02f;
-				if( dmg_time >= CameraZoomSpeed )
+				if( dmg_time >= 0.01f )
 					dmg_time = 0.0f;
 			}
 		}
