@@ -219,202 +219,200 @@ namespace Sample
 						BasicModelSample.laser_count = 0;
 						if (BasicModelSample.boss_lockon_draw > 0)
 						{
-							float mZ = 0f;
-							float mY = 0f;
 							float mX = 0f;
+							float mY = 0f;
+							float mZ = 0f;
 							// One laser per boss lock-on point. For each count from 2 to 8, the
 							// switch below spreads the points over a grid whose cells are 2 units
 							// apart. A count of 1 or more than 8 leaves every point at (0, 0), the
 							// boss centre.
 							for (int k = 0; k < BasicModelSample.boss_lockon_draw; k++)
 							{
-								Vector2 boss_pos = new Vector2(0f, 0f);
+								Vector2 boss_lockon_grid = new Vector2(0f, 0f);
 								if (BasicModelSample.boss_lockon_draw == 2)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, 0f);
+										boss_lockon_grid = new Vector2(-2f, 0f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, 0f);
+										boss_lockon_grid = new Vector2(2f, 0f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 3)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(0f, 1f);
+										boss_lockon_grid = new Vector2(0f, 1f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 4)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(-2f, 2f);
+										boss_lockon_grid = new Vector2(-2f, 2f);
 									}
 									if (k == 3)
 									{
-										boss_pos = new Vector2(2f, 2f);
+										boss_lockon_grid = new Vector2(2f, 2f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 5)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(-2f, 2f);
+										boss_lockon_grid = new Vector2(-2f, 2f);
 									}
 									if (k == 3)
 									{
-										boss_pos = new Vector2(2f, 2f);
+										boss_lockon_grid = new Vector2(2f, 2f);
 									}
 									if (k == 4)
 									{
-										boss_pos = new Vector2(0f, 0f);
+										boss_lockon_grid = new Vector2(0f, 0f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 6)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(0f, -2f);
+										boss_lockon_grid = new Vector2(0f, -2f);
 									}
 									if (k == 3)
 									{
-										boss_pos = new Vector2(-2f, 2f);
+										boss_lockon_grid = new Vector2(-2f, 2f);
 									}
 									if (k == 4)
 									{
-										boss_pos = new Vector2(2f, 2f);
+										boss_lockon_grid = new Vector2(2f, 2f);
 									}
 									if (k == 5)
 									{
-										boss_pos = new Vector2(0f, 2f);
+										boss_lockon_grid = new Vector2(0f, 2f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 7)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(0f, -2f);
+										boss_lockon_grid = new Vector2(0f, -2f);
 									}
 									if (k == 3)
 									{
-										boss_pos = new Vector2(-2f, 2f);
+										boss_lockon_grid = new Vector2(-2f, 2f);
 									}
 									if (k == 4)
 									{
-										boss_pos = new Vector2(2f, 2f);
+										boss_lockon_grid = new Vector2(2f, 2f);
 									}
 									if (k == 5)
 									{
-										boss_pos = new Vector2(0f, 2f);
+										boss_lockon_grid = new Vector2(0f, 2f);
 									}
 									if (k == 6)
 									{
-										boss_pos = new Vector2(0f, 0f);
+										boss_lockon_grid = new Vector2(0f, 0f);
 									}
 								}
 								if (BasicModelSample.boss_lockon_draw == 8)
 								{
 									if (k == 0)
 									{
-										boss_pos = new Vector2(-2f, -2f);
+										boss_lockon_grid = new Vector2(-2f, -2f);
 									}
 									if (k == 1)
 									{
-										boss_pos = new Vector2(2f, -2f);
+										boss_lockon_grid = new Vector2(2f, -2f);
 									}
 									if (k == 2)
 									{
-										boss_pos = new Vector2(0f, -2f);
+										boss_lockon_grid = new Vector2(0f, -2f);
 									}
 									if (k == 3)
 									{
-										boss_pos = new Vector2(-2f, 2f);
+										boss_lockon_grid = new Vector2(-2f, 2f);
 									}
 									if (k == 4)
 									{
-										boss_pos = new Vector2(2f, 2f);
+										boss_lockon_grid = new Vector2(2f, 2f);
 									}
 									if (k == 5)
 									{
-										boss_pos = new Vector2(0f, 2f);
+										boss_lockon_grid = new Vector2(0f, 2f);
 									}
 									if (k == 6)
 									{
-										boss_pos = new Vector2(-2f, 0f);
+										boss_lockon_grid = new Vector2(-2f, 0f);
 									}
 									if (k == 7)
 									{
-										boss_pos = new Vector2(2f, 0f);
+										boss_lockon_grid = new Vector2(2f, 0f);
 									}
 								}
 								// The grid offsets are doubled here, so a cell of 2 becomes 4
 								// world units, and each point is shifted by the per-volley
 								// lockon_laser_bosshosei values.
-								mY = BasicModelSample.lockon_laser_bosshosei + boss_pos.Y * 2f;
-								// In the side views the horizontal offset is stored in mX but is
-								// added to the boss's Z. In the chase view it is stored in mZ and
-								// added to X. The names are therefore swapped relative to the axis
-								// each one moves, so the spread stays across the screen in every
-								// view.
+								mY = BasicModelSample.lockon_laser_bosshosei + boss_lockon_grid.Y * 2f;
+								// The horizontal offset moves the point along Z in the side views
+								// and along X in the chase view, so the spread stays across the
+								// screen in every view.
 								if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 								{
-									mZ = 0f;
-									mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
+									mX = 0f;
+									mZ = BasicModelSample.lockon_laser_bosshosei2 + boss_lockon_grid.X * 2f;
 								}
 								else
 								{
 									if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 									{
-										mZ = 0f;
-										mX = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
+										mX = 0f;
+										mZ = BasicModelSample.lockon_laser_bosshosei2 + boss_lockon_grid.X * 2f;
 									}
 									else
 									{
-										mZ = BasicModelSample.lockon_laser_bosshosei2 + boss_pos.X * 2f;
-										mX = 0f;
+										mX = BasicModelSample.lockon_laser_bosshosei2 + boss_lockon_grid.X * 2f;
+										mZ = 0f;
 									}
 								}
 								Vector3 boss_lockon_pos;
@@ -428,7 +426,7 @@ namespace Sample
 								// way there.
 								if (BasicModelSample.lockon_laser_time < 0.16666f)
 								{
-									boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+									boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mX, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mZ) - BasicModelSample.model_pos;
 									lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
 									lockon_pos = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
 									lockon_pos0 = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
@@ -441,9 +439,9 @@ namespace Sample
 									// offset.
 									if (BasicModelSample.lockon_laser_time < 0.33332f)
 									{
-										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mX, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mZ) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
-										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mZ, mY, mX) * 0.5f - lockon_posms;
+										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mX, mY, mZ) * 0.5f - lockon_posms;
 										lockon_pos = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
 										lockon_pos0 = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
 									}
@@ -452,9 +450,9 @@ namespace Sample
 										// In the third phase, lockon_pos0 is aimed from lockon_pos
 										// toward the bare boss centre with a factor of 2, so the
 										// tip closes on the target faster than the middle joints.
-										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mZ, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mX) - BasicModelSample.model_pos;
+										boss_lockon_pos = new Vector3(BasicModelSample.boss_pos.X + mX, BasicModelSample.boss_pos.Y + mY, BasicModelSample.boss_pos.Z + mZ) - BasicModelSample.model_pos;
 										lockon_posms = BasicModelSample.model_pos + boss_lockon_pos * BasicModelSample.lockon_laser_time * 2f * 0.33333334f;
-										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mZ, mY, mX) * 0.5f - lockon_posms;
+										boss_lockon_pos = BasicModelSample.boss_pos + new Vector3(mX, mY, mZ) * 0.5f - lockon_posms;
 										lockon_pos = lockon_posms + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.16666f) * 2f * 0.5f;
 										boss_lockon_pos = BasicModelSample.boss_pos - lockon_pos;
 										lockon_pos0 = lockon_pos + (boss_lockon_pos * BasicModelSample.lockon_laser_time - 0.33332f) * 2f;
@@ -890,7 +888,7 @@ namespace Sample
 										mY = BasicModelSample.lockon_laser_hosei[j];
 										if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
 										{
-											// Unlike the boss block, here the side views put
+											// As in the boss block, the side views put
 											// lockon_laser_hosei2 into mZ. The result is used
 											// directly as (mX, mY, mZ), so the spread lands on
 											// world Z in the side views and on world X in the
@@ -1811,166 +1809,166 @@ namespace Sample
 					{
 						for (int j = 0; j < BasicModelSample.boss_lockon_draw; j++)
 						{
-							Vector2 boss_pos = new Vector2(0f, 0f);
+							Vector2 boss_lockon_grid = new Vector2(0f, 0f);
 							if (BasicModelSample.boss_lockon_draw == 2)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, 0f);
+									boss_lockon_grid = new Vector2(-2f, 0f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, 0f);
+									boss_lockon_grid = new Vector2(2f, 0f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 3)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(0f, 1f);
+									boss_lockon_grid = new Vector2(0f, 1f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 4)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(-2f, 2f);
+									boss_lockon_grid = new Vector2(-2f, 2f);
 								}
 								if (j == 3)
 								{
-									boss_pos = new Vector2(2f, 2f);
+									boss_lockon_grid = new Vector2(2f, 2f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 5)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(-2f, 2f);
+									boss_lockon_grid = new Vector2(-2f, 2f);
 								}
 								if (j == 3)
 								{
-									boss_pos = new Vector2(2f, 2f);
+									boss_lockon_grid = new Vector2(2f, 2f);
 								}
 								if (j == 4)
 								{
-									boss_pos = new Vector2(0f, 0f);
+									boss_lockon_grid = new Vector2(0f, 0f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 6)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(0f, -2f);
+									boss_lockon_grid = new Vector2(0f, -2f);
 								}
 								if (j == 3)
 								{
-									boss_pos = new Vector2(-2f, 2f);
+									boss_lockon_grid = new Vector2(-2f, 2f);
 								}
 								if (j == 4)
 								{
-									boss_pos = new Vector2(2f, 2f);
+									boss_lockon_grid = new Vector2(2f, 2f);
 								}
 								if (j == 5)
 								{
-									boss_pos = new Vector2(0f, 2f);
+									boss_lockon_grid = new Vector2(0f, 2f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 7)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(0f, -2f);
+									boss_lockon_grid = new Vector2(0f, -2f);
 								}
 								if (j == 3)
 								{
-									boss_pos = new Vector2(-2f, 2f);
+									boss_lockon_grid = new Vector2(-2f, 2f);
 								}
 								if (j == 4)
 								{
-									boss_pos = new Vector2(2f, 2f);
+									boss_lockon_grid = new Vector2(2f, 2f);
 								}
 								if (j == 5)
 								{
-									boss_pos = new Vector2(0f, 2f);
+									boss_lockon_grid = new Vector2(0f, 2f);
 								}
 								if (j == 6)
 								{
-									boss_pos = new Vector2(0f, 0f);
+									boss_lockon_grid = new Vector2(0f, 0f);
 								}
 							}
 							if (BasicModelSample.boss_lockon_draw == 8)
 							{
 								if (j == 0)
 								{
-									boss_pos = new Vector2(-2f, -2f);
+									boss_lockon_grid = new Vector2(-2f, -2f);
 								}
 								if (j == 1)
 								{
-									boss_pos = new Vector2(2f, -2f);
+									boss_lockon_grid = new Vector2(2f, -2f);
 								}
 								if (j == 2)
 								{
-									boss_pos = new Vector2(0f, -2f);
+									boss_lockon_grid = new Vector2(0f, -2f);
 								}
 								if (j == 3)
 								{
-									boss_pos = new Vector2(-2f, 2f);
+									boss_lockon_grid = new Vector2(-2f, 2f);
 								}
 								if (j == 4)
 								{
-									boss_pos = new Vector2(2f, 2f);
+									boss_lockon_grid = new Vector2(2f, 2f);
 								}
 								if (j == 5)
 								{
-									boss_pos = new Vector2(0f, 2f);
+									boss_lockon_grid = new Vector2(0f, 2f);
 								}
 								if (j == 6)
 								{
-									boss_pos = new Vector2(-2f, 0f);
+									boss_lockon_grid = new Vector2(-2f, 0f);
 								}
 								if (j == 7)
 								{
-									boss_pos = new Vector2(2f, 0f);
+									boss_lockon_grid = new Vector2(2f, 0f);
 								}
 							}
 							if (BasicModelSample.RB_time > 0f && !BasicModelSample.center_return)
@@ -1978,7 +1976,7 @@ namespace Sample
 								// The marker sits 4.5 units from the boss toward the camera. In
 								// the side views the grid's X offset goes into world Z and its Y
 								// into world Y, matching the laser tips.
-								worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(-4.5f, boss_pos.Y, boss_pos.X)) * Matrix4.RotationY(FMath.Radians(90f)));
+								worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(-4.5f, boss_lockon_grid.Y, boss_lockon_grid.X)) * Matrix4.RotationY(FMath.Radians(90f)));
 								worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X + BasicModelSample.boss_pos.X) * 0.105f, 1f + (BasicModelSample.model_pos.X + BasicModelSample.boss_pos.X) * 0.105f, 1f));
 								BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
 								BasicModelSample.lockonmarking.Update();
@@ -1988,7 +1986,7 @@ namespace Sample
 							{
 								if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 								{
-									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(4.5f, boss_pos.Y, boss_pos.X)) * Matrix4.RotationY(FMath.Radians(270f)));
+									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(4.5f, boss_lockon_grid.Y, boss_lockon_grid.X)) * Matrix4.RotationY(FMath.Radians(270f)));
 									worldmatrix *= Matrix4.Scale(new Vector3(1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f + (BasicModelSample.model_pos.X - BasicModelSample.boss_pos.X) * 0.105f, 1f));
 									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
 									BasicModelSample.lockonmarking.Update();
@@ -1996,7 +1994,7 @@ namespace Sample
 								}
 								else
 								{
-									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(boss_pos.X, boss_pos.Y, 4.5f)) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
+									worldmatrix = (Matrix4.Translation(BasicModelSample.boss_pos + new Vector3(boss_lockon_grid.X, boss_lockon_grid.Y, 4.5f)) * Matrix4.RotationY(FMath.Radians(BasicModelSample.CameraDefaultRotation)));
 									worldmatrix *= Matrix4.Scale(new Vector3(1f + -BasicModelSample.boss_pos.Z * 0.105f, 1f + -BasicModelSample.boss_pos.Z * 0.105f, 1f));
 									BasicModelSample.lockonmarking.SetWorldMatrix(ref worldmatrix);
 									BasicModelSample.lockonmarking.Update();
