@@ -2445,14 +2445,14 @@ namespace Sample
 			{
 				if (BasicModelSample.now_loading == 100 && !BasicModelSample.best_record_screen && !BasicModelSample.option_screen && BasicModelSample.manual_screen == 0)
 				{
-					UnifiedTextureInfo starttex = BasicModelSample.dicTextureInfo["mukago.png"];
-					SpriteB mukago = new SpriteB(starttex);
+					UnifiedTextureInfo mukagotex = BasicModelSample.dicTextureInfo["mukago.png"];
+					SpriteB mukago = new SpriteB(mukagotex);
 					mukago.Position.X = 10f;
 					mukago.Position.Y = 480f;
 					mukago.Position.Z = 0f;
 					BasicModelSample.piSprite.Add(mukago);
-					UnifiedTextureInfo starttex2 = BasicModelSample.dicTextureInfo["start.png"];
-					SpriteB start = new SpriteB(starttex2);
+					UnifiedTextureInfo starttex = BasicModelSample.dicTextureInfo["start.png"];
+					SpriteB start = new SpriteB(starttex);
 					start.Position.X = 480f;
 					start.Position.Y = 262f;
 					start.Position.Z = 0f;
@@ -2593,52 +2593,52 @@ namespace Sample
 						BasicModelSample.piSprite.Add(lr);
 						if (BasicModelSample.manual_screen == 1)
 						{
-							UnifiedTextureInfo lrtex2 = BasicModelSample.dicTextureInfo["lr_title.png"];
-							SpriteB lr2 = new SpriteB(lrtex2);
-							lr2.Position.X = 620f;
-							lr2.Position.Y = 28f;
-							lr2.Position.Z = 0f;
-							BasicModelSample.piSprite.Add(lr2);
-							UnifiedTextureInfo lrtex3 = BasicModelSample.dicTextureInfo["lr_next.png"];
-							SpriteB lr3 = new SpriteB(lrtex3);
-							lr3.Position.X = 840f;
-							lr3.Position.Y = 28f;
-							lr3.Position.Z = 0f;
-							BasicModelSample.piSprite.Add(lr3);
+							UnifiedTextureInfo lrtitletex = BasicModelSample.dicTextureInfo["lr_title.png"];
+							SpriteB lrtitle = new SpriteB(lrtitletex);
+							lrtitle.Position.X = 620f;
+							lrtitle.Position.Y = 28f;
+							lrtitle.Position.Z = 0f;
+							BasicModelSample.piSprite.Add(lrtitle);
+							UnifiedTextureInfo lrnexttex = BasicModelSample.dicTextureInfo["lr_next.png"];
+							SpriteB lrnext = new SpriteB(lrnexttex);
+							lrnext.Position.X = 840f;
+							lrnext.Position.Y = 28f;
+							lrnext.Position.Z = 0f;
+							BasicModelSample.piSprite.Add(lrnext);
 						}
 						else
 						{
 							if (BasicModelSample.manual_screen == 2)
 							{
-								UnifiedTextureInfo lrtex4 = BasicModelSample.dicTextureInfo["lr_prev.png"];
-								SpriteB lr4 = new SpriteB(lrtex4);
-								lr4.Position.X = 620f;
-								lr4.Position.Y = 28f;
-								lr4.Position.Z = 0f;
-								BasicModelSample.piSprite.Add(lr4);
-								UnifiedTextureInfo lrtex5 = BasicModelSample.dicTextureInfo["lr_next.png"];
-								SpriteB lr5 = new SpriteB(lrtex5);
-								lr5.Position.X = 840f;
-								lr5.Position.Y = 28f;
-								lr5.Position.Z = 0f;
-								BasicModelSample.piSprite.Add(lr5);
+								UnifiedTextureInfo lrprevtex = BasicModelSample.dicTextureInfo["lr_prev.png"];
+								SpriteB lrprev = new SpriteB(lrprevtex);
+								lrprev.Position.X = 620f;
+								lrprev.Position.Y = 28f;
+								lrprev.Position.Z = 0f;
+								BasicModelSample.piSprite.Add(lrprev);
+								UnifiedTextureInfo lrnexttex = BasicModelSample.dicTextureInfo["lr_next.png"];
+								SpriteB lrnext = new SpriteB(lrnexttex);
+								lrnext.Position.X = 840f;
+								lrnext.Position.Y = 28f;
+								lrnext.Position.Z = 0f;
+								BasicModelSample.piSprite.Add(lrnext);
 							}
 							else
 							{
 								if (BasicModelSample.manual_screen == 3)
 								{
-									UnifiedTextureInfo lrtex6 = BasicModelSample.dicTextureInfo["lr_prev.png"];
-									SpriteB lr6 = new SpriteB(lrtex6);
-									lr6.Position.X = 620f;
-									lr6.Position.Y = 28f;
-									lr6.Position.Z = 0f;
-									BasicModelSample.piSprite.Add(lr6);
-									UnifiedTextureInfo lrtex7 = BasicModelSample.dicTextureInfo["lr_title.png"];
-									SpriteB lr7 = new SpriteB(lrtex7);
-									lr7.Position.X = 840f;
-									lr7.Position.Y = 28f;
-									lr7.Position.Z = 0f;
-									BasicModelSample.piSprite.Add(lr7);
+									UnifiedTextureInfo lrprevtex = BasicModelSample.dicTextureInfo["lr_prev.png"];
+									SpriteB lrprev = new SpriteB(lrprevtex);
+									lrprev.Position.X = 620f;
+									lrprev.Position.Y = 28f;
+									lrprev.Position.Z = 0f;
+									BasicModelSample.piSprite.Add(lrprev);
+									UnifiedTextureInfo lrtitletex = BasicModelSample.dicTextureInfo["lr_title.png"];
+									SpriteB lrtitle = new SpriteB(lrtitletex);
+									lrtitle.Position.X = 840f;
+									lrtitle.Position.Y = 28f;
+									lrtitle.Position.Z = 0f;
+									BasicModelSample.piSprite.Add(lrtitle);
 								}
 							}
 						}
@@ -2845,11 +2845,11 @@ namespace Sample
 				if (BasicModelSample.paused)
 				{
 					UnifiedTextureInfo pausedtex = BasicModelSample.dicTextureInfo["paused.png"];
-					SpriteB paused2 = new SpriteB(pausedtex);
-					paused2.Position.X = 430f;
-					paused2.Position.Y = 250f;
-					paused2.Position.Z = 0f;
-					BasicModelSample.piSprite.Add(paused2);
+					SpriteB paused = new SpriteB(pausedtex);
+					paused.Position.X = 430f;
+					paused.Position.Y = 250f;
+					paused.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(paused);
 				}
 			}
 			// clear_screen equal to 2 shows the result panel. The ending image replaces the
@@ -2964,21 +2964,21 @@ namespace Sample
 				}
 				else
 				{
-					UnifiedTextureInfo gotitletex2 = BasicModelSample.dicTextureInfo["gotitle.png"];
-					SpriteB gotitle2 = new SpriteB(gotitletex2);
-					gotitle2.Position.X = 360f;
-					gotitle2.Position.Y = 320f;
-					gotitle2.Position.Z = 0f;
-					BasicModelSample.piSprite.Add(gotitle2);
+					UnifiedTextureInfo gotitletex = BasicModelSample.dicTextureInfo["gotitle.png"];
+					SpriteB gotitle = new SpriteB(gotitletex);
+					gotitle.Position.X = 360f;
+					gotitle.Position.Y = 320f;
+					gotitle.Position.Z = 0f;
+					BasicModelSample.piSprite.Add(gotitle);
 				}
-				UnifiedTextureInfo yubitex2 = BasicModelSample.dicTextureInfo["yubi.png"];
-				SpriteB yubi2 = new SpriteB(yubitex2);
+				UnifiedTextureInfo yubitex = BasicModelSample.dicTextureInfo["yubi.png"];
+				SpriteB yubi = new SpriteB(yubitex);
 				// The game-over pointer uses the same 50-pixel row step as the title menu but
 				// starts further left, at x = 230.
-				yubi2.Position.X = 230 + BasicModelSample.on_off * 10;
-				yubi2.Position.Y = 275 + BasicModelSample.yubi_y * 50;
-				yubi2.Position.Z = 0f;
-				BasicModelSample.piSprite.Add(yubi2);
+				yubi.Position.X = 230 + BasicModelSample.on_off * 10;
+				yubi.Position.Y = 275 + BasicModelSample.yubi_y * 50;
+				yubi.Position.Z = 0f;
+				BasicModelSample.piSprite.Add(yubi);
 				if (BasicModelSample.on_off_hi == 0)
 				{
 					UnifiedTextureInfo tamatex;
