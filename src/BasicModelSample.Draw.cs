@@ -2779,25 +2779,25 @@ namespace Sample
 					// The radar turns with the camera: a quarter turn (π/2) scaled by RB_time for
 					// the RB view. The LB view uses 2π minus a quarter turn times LB_time. The
 					// return paths finish the turn from the other side.
-					radar.Rotation = 1.5707964f * BasicModelSample.RB_time;
+					radar.Rotation = FMath.PI / 2 * BasicModelSample.RB_time;
 				}
 				else
 				{
 					if (BasicModelSample.LB_time > 0f && !BasicModelSample.center_return)
 					{
-						radar.Rotation = 6.2831855f - 1.5707964f * BasicModelSample.LB_time;
+						radar.Rotation = FMath.PI * 2 - FMath.PI / 2 * BasicModelSample.LB_time;
 					}
 					else
 					{
 						if (BasicModelSample.LB_time > 0f && BasicModelSample.center_return)
 						{
-							radar.Rotation = 1.5707964f - 1.5707964f * BasicModelSample.LB_time;
+							radar.Rotation = FMath.PI / 2 - FMath.PI / 2 * BasicModelSample.LB_time;
 						}
 						else
 						{
 							if (BasicModelSample.RB_time > 0f && BasicModelSample.center_return)
 							{
-								radar.Rotation = 4.712389f + 1.5707964f * BasicModelSample.RB_time;
+								radar.Rotation = FMath.PI * 3 / 2 + FMath.PI / 2 * BasicModelSample.RB_time;
 							}
 							else
 							{
